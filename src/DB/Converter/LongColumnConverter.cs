@@ -1,0 +1,207 @@
+using System;
+using System.Text;
+using Com.Pelrilix.Xutils.DB.Sqlite;
+using Java.Lang;
+using Android.Database;
+using Java.Interop;
+using Android.Runtime;
+
+namespace Com.Pelrilix.Xutils.DB.Converter
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.pelrilix.xutils.db.converter']/class[@name='LongColumnConverter']"
+	[global::Android.Runtime.Register ("com/pelrilix/xutils/db/converter/LongColumnConverter", DoNotGenerateAcw=true)]
+	public class LongColumnConverter : global::Java.Lang.Object, global::Com.Pelrilix.Xutils.DB.Converter.IColumnConverter {
+
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		// This corresponds to the JNI global ref and should not be set here.
+		protected LongColumnConverter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		internal static readonly global::Java.Interop.JniPeerMembers _members =
+			new global::Java.Interop.XAPeerMembers ("com/pelrilix/xutils/db/converter/LongColumnConverter", typeof (LongColumnConverter));
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.pelrilix.xutils.db.converter']/class[@name='LongColumnConverter']/constructor[@name='LongColumnConverter' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe LongColumnConverter () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JniObjectReference peerReference = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+				SetHandle (peerReference.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+			} finally {
+			}
+		}
+
+
+		static Delegate cb_getColumnDbType;
+#pragma warning disable 0169
+		static Delegate GetGetColumnDbTypeHandler ()
+		{
+			if (cb_getColumnDbType == null)
+				cb_getColumnDbType = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetColumnDbType);
+			return cb_getColumnDbType;
+		}
+
+		static IntPtr n_GetColumnDbType (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Pelrilix.Xutils.DB.Converter.LongColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.LongColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.ColumnDbType);
+		}
+#pragma warning restore 0169
+
+		public virtual global::Com.Pelrilix.Xutils.DB.Sqlite.ColumnDbType ColumnDbType {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.converter']/class[@name='LongColumnConverter']/method[@name='getColumnDbType' and count(parameter)=0]"
+			[Register ("getColumnDbType", "()Lcom/pelrilix/xutils/db/sqlite/ColumnDbType;", "GetGetColumnDbTypeHandler")]
+			get {
+				const string __id = "getColumnDbType.()Lcom/pelrilix/xutils/db/sqlite/ColumnDbType;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Sqlite.ColumnDbType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		static Delegate cb_fieldValue2ColumnValue_Ljava_lang_Long_;
+#pragma warning disable 0169
+		static Delegate GetFieldValue2ColumnValue_Ljava_lang_Long_Handler ()
+		{
+			if (cb_fieldValue2ColumnValue_Ljava_lang_Long_ == null)
+				cb_fieldValue2ColumnValue_Ljava_lang_Long_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_FieldValue2ColumnValue_Ljava_lang_Long_);
+			return cb_fieldValue2ColumnValue_Ljava_lang_Long_;
+		}
+
+		static IntPtr n_FieldValue2ColumnValue_Ljava_lang_Long_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fieldValue)
+		{
+			global::Com.Pelrilix.Xutils.DB.Converter.LongColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.LongColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Long fieldValue = global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (native_fieldValue, JniHandleOwnership.DoNotTransfer);
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.FieldValue2ColumnValue (fieldValue));
+			return __ret;
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.converter']/class[@name='LongColumnConverter']/method[@name='fieldValue2ColumnValue' and count(parameter)=1 and parameter[1][@type='java.lang.Long']]"
+		[Register ("fieldValue2ColumnValue", "(Ljava/lang/Long;)Ljava/lang/Object;", "GetFieldValue2ColumnValue_Ljava_lang_Long_Handler")]
+		public virtual unsafe global::Java.Lang.Object FieldValue2ColumnValue (global::Java.Lang.Long fieldValue)
+		{
+			const string __id = "fieldValue2ColumnValue.(Ljava/lang/Long;)Ljava/lang/Object;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (fieldValue == null ? IntPtr.Zero : ((global::Java.Lang.Object) fieldValue).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				GC.KeepAlive (fieldValue);
+			}
+		}
+
+		static Delegate cb_getFieldValue_Landroid_database_Cursor_I;
+#pragma warning disable 0169
+		static Delegate GetGetFieldValue_Landroid_database_Cursor_IHandler ()
+		{
+			if (cb_getFieldValue_Landroid_database_Cursor_I == null)
+				cb_getFieldValue_Landroid_database_Cursor_I = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int, IntPtr>) n_GetFieldValue_Landroid_database_Cursor_I);
+			return cb_getFieldValue_Landroid_database_Cursor_I;
+		}
+
+		static IntPtr n_GetFieldValue_Landroid_database_Cursor_I (IntPtr jnienv, IntPtr native__this, IntPtr native_cursor, int index)
+		{
+			global::Com.Pelrilix.Xutils.DB.Converter.LongColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.LongColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Database.ICursor cursor = global::Java.Lang.Object.GetObject<global::Android.Database.ICursor> (native_cursor, JniHandleOwnership.DoNotTransfer);
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetFieldValue (cursor, index));
+			return __ret;
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.converter']/class[@name='LongColumnConverter']/method[@name='getFieldValue' and count(parameter)=2 and parameter[1][@type='android.database.Cursor'] and parameter[2][@type='int']]"
+		[Register ("getFieldValue", "(Landroid/database/Cursor;I)Ljava/lang/Long;", "GetGetFieldValue_Landroid_database_Cursor_IHandler")]
+		public virtual unsafe global::Java.Lang.Long GetFieldValue (global::Android.Database.ICursor cursor, int index)
+		{
+			const string __id = "getFieldValue.(Landroid/database/Cursor;I)Ljava/lang/Long;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((cursor == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cursor).Handle);
+				__args [1] = new JniArgumentValue (index);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				GC.KeepAlive (cursor);
+			}
+		}
+
+		static Delegate cb_getFieldValue_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetGetFieldValue_Ljava_lang_String_Handler ()
+		{
+			if (cb_getFieldValue_Ljava_lang_String_ == null)
+				cb_getFieldValue_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_GetFieldValue_Ljava_lang_String_);
+			return cb_getFieldValue_Ljava_lang_String_;
+		}
+
+		static IntPtr n_GetFieldValue_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fieldStringValue)
+		{
+			global::Com.Pelrilix.Xutils.DB.Converter.LongColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.LongColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string fieldStringValue = JNIEnv.GetString (native_fieldStringValue, JniHandleOwnership.DoNotTransfer);
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetFieldValue (fieldStringValue));
+			return __ret;
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.converter']/class[@name='LongColumnConverter']/method[@name='getFieldValue' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("getFieldValue", "(Ljava/lang/String;)Ljava/lang/Long;", "GetGetFieldValue_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Java.Lang.Long GetFieldValue (string fieldStringValue)
+		{
+			const string __id = "getFieldValue.(Ljava/lang/String;)Ljava/lang/Long;";
+			var native_fieldStringValue = JNIEnv.NewString (fieldStringValue);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_fieldStringValue);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_fieldStringValue);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.converter']/class[@name='LongColumnConverter']/method[@name='fieldValue2ColumnValue' and count(parameter)=1 and parameter[1][@type='java.lang.Long']]"
+		Java.Lang.Object global::Com.Pelrilix.Xutils.DB.Converter.IColumnConverter.FieldValue2ColumnValue (Java.Lang.Object p0)
+		{
+			return FieldValue2ColumnValue (global::Java.Interop.JavaObjectExtensions.JavaCast<global::Java.Lang.Long> (p0));
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.converter']/class[@name='LongColumnConverter']/method[@name='getFieldValue' and count(parameter)=2 and parameter[1][@type='android.database.Cursor'] and parameter[2][@type='int']]"
+		Java.Lang.Object global::Com.Pelrilix.Xutils.DB.Converter.IColumnConverter.GetFieldValue (global::Android.Database.ICursor p0, int p1)
+		{
+			return global::Java.Interop.JavaObjectExtensions.JavaCast<global::Java.Lang.Object> (GetFieldValue (p0, p1));
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.converter']/class[@name='LongColumnConverter']/method[@name='getFieldValue' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		Java.Lang.Object global::Com.Pelrilix.Xutils.DB.Converter.IColumnConverter.GetFieldValue (string p0)
+		{
+			return global::Java.Interop.JavaObjectExtensions.JavaCast<global::Java.Lang.Object> (GetFieldValue (p0));
+		}
+
+	}
+}
