@@ -1,0 +1,57 @@
+// Stand-in for the host's peer of java.lang.Long: a boxed long made in C# and read back, nothing more.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Lang {
+	[Register ("java/lang/Long", DoNotGenerateAcw=true)]
+	public sealed class Long : global::Java.Lang.Object {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Long", typeof (Long));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal Long (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "(J)V", "")]
+		public unsafe Long (long value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(J)V";
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("longValue", "()J", "")]
+		public unsafe long LongValue ()
+		{
+			const string __id = "longValue.()J";
+			try {
+				return _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
+			} finally {
+			}
+		}
+	}
+}
