@@ -1,0 +1,41 @@
+// Stand-in: the C# peer of Apache HttpClient's org.apache.http.conn.scheme.SchemeSocketFactory (served by Debian's
+// libhttpclient-java), for the binding's HTTP peers; it holds only what they and their callers use.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Org.Apache.Http.Conn.Schemes {
+	[Register ("org/apache/http/conn/scheme/SchemeSocketFactory", "", "Org.Apache.Http.Conn.Schemes.ISchemeSocketFactoryInvoker")]
+	public interface ISchemeSocketFactory : IJavaObject {
+	}
+
+	[Register ("org/apache/http/conn/scheme/SchemeSocketFactory", DoNotGenerateAcw=true)]
+	internal class ISchemeSocketFactoryInvoker : global::Java.Lang.Object, ISchemeSocketFactory {
+
+		internal static readonly JniPeerMembers _members = new JniPeerMembers ("org/apache/http/conn/scheme/SchemeSocketFactory", typeof (ISchemeSocketFactoryInvoker));
+
+		public override JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, _members.JniPeerType.PeerReference.Handle))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "org.apache.http.conn.scheme.SchemeSocketFactory"));
+			return handle;
+		}
+
+		public ISchemeSocketFactoryInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+		}
+	}
+}
