@@ -2,6 +2,7 @@
 // implementation of a peer interface, a Register("mono/...") type), made once at run time by
 // mono.android.TypeManager, with its native methods bound to the delegates the connectors return.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -14,7 +15,7 @@ namespace Android.Runtime
 	static unsafe class Acw
 	{
 		static readonly object gate = new object ();
-		static readonly Dictionary<string, IntPtr> classes = new Dictionary<string, IntPtr> ();
+		static readonly ConcurrentDictionary<string, IntPtr> classes = new ConcurrentDictionary<string, IntPtr> ();
 		static readonly List<Delegate> keep = new List<Delegate> ();
 		static readonly JniType typeManager = new JniType ("mono/android/TypeManager");
 
@@ -31,11 +32,7 @@ namespace Android.Runtime
 			return b.ToString ();
 		}
 
-		internal static IntPtr FindGenerated (string jniName)
-		{
-			lock (gate)
-				return classes.TryGetValue (jniName, out var c) ? c : IntPtr.Zero;
-		}
+		internal static IntPtr FindGenerated (string jniName) => classes.TryGetValue (jniName, out var c) ? c : IntPtr.Zero;
 
 		// Global reference to the Java class of C# type `t`, made on first use.
 		internal static IntPtr ClassFor (Type t)

@@ -5,7 +5,9 @@
 package mono.android;
 
 import java.io.File;
+import java.lang.invoke.MethodType;
 import java.lang.reflect.Constructor;
+import java.lang.reflect.Method;
 import java.lang.reflect.Modifier;
 import java.net.URL;
 import java.net.URLClassLoader;
@@ -13,8 +15,11 @@ import java.nio.charset.StandardCharsets;
 import java.nio.file.Files;
 import java.nio.file.Path;
 import java.nio.file.Paths;
+import java.util.ArrayList;
 import java.util.Arrays;
+import java.util.HashSet;
 import java.util.List;
+import java.util.Set;
 import javax.tools.DiagnosticCollector;
 import javax.tools.JavaCompiler;
 import javax.tools.JavaFileObject;
@@ -84,9 +89,51 @@ public final class TypeManager {
                     .append(ret.equals("void") ? "" : "return ").append(methods[m + 2]).append("(").append(args).append("); }\n");
             s.append("  private native ").append(ret).append(' ').append(methods[m + 2]).append("(").append(params).append(");\n");
         }
+        // Abstract methods the C# type does not bind (a binding holds only the members it uses) throw.
+        Set<String> done = new HashSet<>();
+        for (int m = 0; m + 2 < methods.length; m += 3) {
+            done.add(methods[m] + methods[m + 1].substring(0, methods[m + 1].indexOf(')') + 1));
+        }
+        List<Method> all = new ArrayList<>();
+        for (Class<?> c = base; c != null; c = c.getSuperclass()) {
+            all.addAll(Arrays.asList(c.getDeclaredMethods()));
+        }
+        for (Class<?> i : interfaces) {
+            all.addAll(Arrays.asList(i.getMethods()));
+        }
+        for (Method m : all) {
+            String key = m.getName() + descriptor(m.getParameterTypes());
+            if (Modifier.isAbstract(m.getModifiers()) && done.add(key) && !implemented(base, m)) {
+                StringBuilder params = new StringBuilder();
+                Class<?>[] p = m.getParameterTypes();
+                for (int i = 0; i < p.length; i++) {
+                    params.append(i == 0 ? "" : ", ").append(p[i].getCanonicalName()).append(" p").append(i);
+                }
+                s.append("  public ").append(m.getReturnType().getCanonicalName()).append(' ').append(m.getName()).append("(")
+                        .append(params).append(") { throw new AbstractMethodError(\"").append(m.getName()).append("\"); }\n");
+            }
+        }
         s.append("}\n");
         compile(name, s.toString());
         return Class.forName(name, true, l);
+    }
+
+    private static boolean implemented(Class<?> base, Method m) {
+        for (Class<?> c = base; c != null; c = c.getSuperclass()) {
+            try {
+                if (!Modifier.isAbstract(c.getDeclaredMethod(m.getName(), m.getParameterTypes()).getModifiers())) {
+                    return true;
+                }
+            } catch (NoSuchMethodException e) {
+                // not declared here
+            }
+        }
+        return false;
+    }
+
+    private static String descriptor(Class<?>[] types) {
+        String d = MethodType.methodType(void.class, types).toMethodDescriptorString();
+        return d.substring(0, d.length() - 1);
     }
 
     private static void compile(String name, String source) throws Exception {
@@ -109,7 +156,7 @@ public final class TypeManager {
 
     // Java source types of a JNI method signature: the parameters, then the return type.
     private static List<String> parse(String sig) {
-        List<String> out = new java.util.ArrayList<>();
+        List<String> out = new ArrayList<>();
         int i = 0;
         while (i < sig.length()) {
             char c = sig.charAt(i);
