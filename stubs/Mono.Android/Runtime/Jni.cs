@@ -43,8 +43,18 @@ namespace Android.Runtime
 				return e;
 			if (((delegate* unmanaged<IntPtr, IntPtr*, IntPtr, int>) fns [7]) (vm, &e, IntPtr.Zero) != 0)
 				throw new InvalidOperationException ("Could not attach this thread to the Java VM.");
+			// When the thread ends, the key's destructor runs DetachCurrentThread(vm) on it (HotSpot allows this).
+			pthread_setspecific (detachKey, vm);
 			return e;
 		}
+
+		static uint detachKey;
+
+		[DllImport ("libc")]
+		static extern int pthread_key_create (out uint key, IntPtr destructor);
+
+		[DllImport ("libc")]
+		static extern int pthread_setspecific (uint key, IntPtr value);
 
 		static void Create ()
 		{
@@ -98,6 +108,8 @@ namespace Android.Runtime
 					int r = ((delegate* unmanaged<IntPtr*, IntPtr*, JavaVMInitArgs*, int>) create) (&jvm, &e, &args);
 					if (r != 0)
 						throw new InvalidOperationException ("JNI_CreateJavaVM failed: " + r);
+					if (pthread_key_create (out detachKey, (*(IntPtr**) jvm) [5]) != 0)
+						throw new InvalidOperationException ("pthread_key_create failed");
 					vm = jvm;
 				}
 			} finally {
