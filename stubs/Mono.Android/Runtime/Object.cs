@@ -98,8 +98,14 @@ namespace Java.Lang
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class =>
 			(T) GetObject (handle, transfer, typeof (T));
 
-		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class =>
-			(T) GetObject (handle, transfer, typeof (T));
+		// The form Java's calls into C# use: the C# object of a generated class must still be there (a
+		// wrapper of its peer superclass would call Java, which would call back here).
+		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class
+		{
+			if (handle != IntPtr.Zero && Peers.Peek (handle) == null && Acw.FindGenerated (JNIEnv.GetClassNameFromInstance (handle).Replace ('.', '/')) != IntPtr.Zero)
+				throw new ObjectDisposedException (JNIEnv.GetClassNameFromInstance (handle), "Java called a C# object that was disposed.");
+			return (T) GetObject (handle, transfer, typeof (T));
+		}
 
 		public static Object GetObject (IntPtr handle, JniHandleOwnership transfer) =>
 			(Object) GetObject (handle, transfer, typeof (Object));
