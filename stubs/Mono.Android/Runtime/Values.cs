@@ -79,6 +79,7 @@ namespace Android.Runtime
 		public JValue (float value) { v = new Java.Interop.JniArgumentValue (value); }
 		public JValue (double value) { v = new Java.Interop.JniArgumentValue (value); }
 		public JValue (IntPtr value) { v = new Java.Interop.JniArgumentValue (value); }
+		public JValue (Java.Interop.JniObjectReference value) { v = new Java.Interop.JniArgumentValue (value); }
 		public JValue (IJavaObject value) { v = new Java.Interop.JniArgumentValue (value == null ? IntPtr.Zero : value.Handle); }
 	}
 
