@@ -77,21 +77,24 @@ public class CursorUtils {
         }
     }
 
-    // The entities made during the latest find, dropped when a find with another sequence starts.
+    // The entities made during this thread's latest find, dropped when one with another sequence starts.
     private static final class EntityTempCache {
-        private static final HashMap<String, Object> cache = new HashMap<String, Object>();
-        private static long seq = 0;
+        private static final ThreadLocal<EntityTempCache> current = ThreadLocal.withInitial(EntityTempCache::new);
+        private final HashMap<String, Object> cache = new HashMap<String, Object>();
+        private long seq = 0;
 
-        static synchronized Object get(long findCacheSequence, String key) {
-            return findCacheSequence == seq ? cache.get(key) : null;
+        static Object get(long findCacheSequence, String key) {
+            EntityTempCache c = current.get();
+            return findCacheSequence == c.seq ? c.cache.get(key) : null;
         }
 
-        static synchronized void put(long findCacheSequence, String key, Object entity) {
-            if (findCacheSequence != seq) {
-                cache.clear();
-                seq = findCacheSequence;
+        static void put(long findCacheSequence, String key, Object entity) {
+            EntityTempCache c = current.get();
+            if (findCacheSequence != c.seq) {
+                c.cache.clear();
+                c.seq = findCacheSequence;
             }
-            cache.put(key, entity);
+            c.cache.put(key, entity);
         }
     }
 }
