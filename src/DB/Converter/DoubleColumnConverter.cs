@@ -36,7 +36,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.pelrilix.xutils.db.converter']/class[@name='DoubleColumnConverter']/constructor[@name='DoubleColumnConverter' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DoubleColumnConverter () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DoubleColumnConverter () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -65,7 +65,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter
 		}
 #pragma warning restore 0169
 
-		public virtual global::Com.Pelrilix.Xutils.DB.Sqlite.ColumnDbType ColumnDbType {
+		public virtual unsafe global::Com.Pelrilix.Xutils.DB.Sqlite.ColumnDbType ColumnDbType {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.converter']/class[@name='DoubleColumnConverter']/method[@name='getColumnDbType' and count(parameter)=0]"
 			[Register ("getColumnDbType", "()Lcom/pelrilix/xutils/db/sqlite/ColumnDbType;", "GetGetColumnDbTypeHandler")]
 			get {

@@ -37,7 +37,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter
 		}
 
 		internal static readonly global::Java.Interop.JniPeerMembers _members =
-			new global::Java.Interop.XAPeerMembers ("com/pelrilix/xutils/db/converter/LongColumnConverter", typeof (LongColumnConverter));
+			new global::Android.Runtime.XAPeerMembers ("com/pelrilix/xutils/db/converter/LongColumnConverter", typeof (LongColumnConverter));
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.pelrilix.xutils.db.converter']/class[@name='LongColumnConverter']/constructor[@name='LongColumnConverter' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
@@ -71,7 +71,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter
 		}
 #pragma warning restore 0169
 
-		public virtual global::Com.Pelrilix.Xutils.DB.Sqlite.ColumnDbType ColumnDbType {
+		public virtual unsafe global::Com.Pelrilix.Xutils.DB.Sqlite.ColumnDbType ColumnDbType {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.converter']/class[@name='LongColumnConverter']/method[@name='getColumnDbType' and count(parameter)=0]"
 			[Register ("getColumnDbType", "()Lcom/pelrilix/xutils/db/sqlite/ColumnDbType;", "GetGetColumnDbTypeHandler")]
 			get {

@@ -70,7 +70,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter
 		}
 #pragma warning restore 0169
 
-		public virtual global::Com.Pelrilix.Xutils.DB.Sqlite.ColumnDbType ColumnDbType {
+		public virtual unsafe global::Com.Pelrilix.Xutils.DB.Sqlite.ColumnDbType ColumnDbType {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.converter']/class[@name='ShortColumnConverter']/method[@name='getColumnDbType' and count(parameter)=0]"
 			[Register ("getColumnDbType", "()Lcom/pelrilix/xutils/db/sqlite/ColumnDbType;", "GetGetColumnDbTypeHandler")]
 			get {
