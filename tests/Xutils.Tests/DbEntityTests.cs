@@ -1,6 +1,7 @@
 // Jobs 4 to 7: an entity's table, storing, changing, removing and finding entities.
 using Com.Pelrilix.Xutils.DB.Sqlite;
 using Com.Pelrilix.Xutils.DB.Table;
+using Xunit;
 
 namespace Xutils.Tests;
 
@@ -21,7 +22,7 @@ public class DbEntityTests
 		Assert.Contains ("\"age\" INTEGER CHECK(age >= 0)", sql);
 		Assert.Contains ("\"city_name\" TEXT DEFAULT 'Nowhere'", sql);
 		Assert.DoesNotContain ("note", sql);
-		Assert.Equal (new[] { "person_age" }, Db.Column (db, "SELECT name FROM sqlite_master WHERE type = 'index' AND tbl_name = 'person'"));
+		Assert.Equal (new[] { "person_age" }, Db.Column (db, "SELECT name FROM sqlite_master WHERE type = 'index' AND sql IS NOT NULL AND tbl_name = 'person'"));
 
 		db.Save (Db.P ("ann", 30));
 		Assert.Equal ("Nowhere", Db.Persons (db.FindAll (PersonType)) [0].City);
@@ -32,7 +33,7 @@ public class DbEntityTests
 		var table = Table.Get (db, PersonType);
 		Assert.Equal (("person", "id", true, true), (table.TableName, table.Id.ColumnName, table.Id.IsAutoIncrement, table.CheckedDatabase));
 		Assert.Same (db, table.Db);
-		Assert.Equal (new[] { "age", "born", "city_name", "name", "score", "active", "team_id" }.Order (), table.ColumnMap.Keys.Cast<string> ().Order ());
+		Assert.Equal (new[] { "active", "age", "born", "city_name", "name", "score", "team_id" }, table.ColumnMap.Keys.Cast<string> ().Order ());
 		Assert.Equal ("person", TableUtils.GetTableName (PersonType));
 		Assert.Equal ("CREATE INDEX person_age ON person(age)", TableUtils.GetExecAfterTableCreated (PersonType));
 		Assert.Equal ("com_pelrilix_xutils_tests_db_Team", TableUtils.GetTableName (Db.Class ("Team")));
@@ -100,7 +101,7 @@ public class DbEntityTests
 		db.Replace (Db.P ("ann", 31));
 		db.ReplaceAll (Db.List (Db.P ("bob", 21)));
 		Assert.Equal (9L, db.Count (PersonType));
-		var found = Db.Persons (db.FindAll (Selector.From (PersonType).Where ("name", "in", new Android.Runtime.JavaList (new[] { "ann", "bob" })).OrderBy ("name")));
+		var found = Db.Persons (db.FindAll (Selector.From (PersonType).Where ("name", "in", new Android.Runtime.JavaList (new[] { "ann", "bob" })).InvokeOrderBy ("name")));
 		Assert.Equal (new[] { 31, 21 }, found.Select (p => p.Age));
 	}
 
@@ -116,7 +117,7 @@ public class DbEntityTests
 		Assert.Equal ((31, 7.5), (stored.Age, stored.Score));
 
 		db.Update (Db.P ("any", 0, active: true), WhereBuilder.B ("age", ">", Db.Int (45)), "active");
-		Assert.Equal ("ann,cy,dee,o'neil", Db.Names (db.FindAll (Selector.From (PersonType).Where ("active", "=", new Java.Lang.Boolean (true)).OrderBy ("name"))));
+		Assert.Equal ("ann,cy,dee,o'neil", Db.Names (db.FindAll (Selector.From (PersonType).Where ("active", "=", new Java.Lang.Boolean (true)).InvokeOrderBy ("name"))));
 		bob.Age = 21;
 		cy.Age = 41;
 		db.UpdateAll (Db.List (bob, cy), "age");
@@ -154,7 +155,7 @@ public class DbEntityTests
 		Assert.Equal ("bob,cy", Db.Names (db.FindAll (Selector.From (PersonType).Where ("name", "=", Db.Str ("bob")).Or ("name", "=", Db.Str ("cy")))));
 		Assert.Equal ("bob,dee", Db.Names (db.FindAll (Selector.From (PersonType)
 			.Where (WhereBuilder.B ("age", ">", Db.Int (30)).Or ("name", "=", Db.Str ("bob")))
-			.And (WhereBuilder.B ("active", "=", new Java.Lang.Boolean (false))))));
+			.And (WhereBuilder.B ("active", "=", new Java.Lang.Boolean (false))).InvokeOrderBy ("name"))));
 		Assert.Equal ("ann,cy,dee", Db.Names (db.FindAll (Selector.From (PersonType).Where ("age", ">=", Db.Int (30)).Expr ("AND age % 10 = 0"))));
 		Assert.Equal ("cy", ((Person) db.FindFirst (Selector.From (PersonType).Where ("score", ">", new Java.Lang.Double (9.5)).InvokeOrderBy ("age"))).Name);
 

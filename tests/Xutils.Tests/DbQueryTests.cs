@@ -1,6 +1,7 @@
 // Jobs 8, 9 and 11: column and group queries, SQL run as given or with bind arguments, related entities.
 using Com.Pelrilix.Xutils.DB.Sqlite;
 using Com.Pelrilix.Xutils.DB.Table;
+using Xunit;
 
 namespace Xutils.Tests;
 
@@ -21,7 +22,7 @@ public class DbQueryTests
 		Assert.Equal ("1", Assert.Single (db.FindDbModelAll (having)).GetString ("active"));
 
 		var first = db.FindDbModelFirst (DbModelSelector.From (PersonType).Select ("name", "city_name", "born")
-			.Where ("age", ">", Db.Int (35)).And ("active", "=", new Java.Lang.Boolean (true)).InvokeOrderBy ("age", true));
+			.Where ("age", ">", Db.Int (35)).And ("active", "=", new Java.Lang.Boolean (true)).OrderBy ("age", true));
 		Assert.Equal (("cy", false, "40000"), (first.GetString ("name"), first.IsEmpty ("city_name"), first.GetString ("born")));
 		var paged = db.FindDbModelAll (Selector.From (PersonType).Select ("name").Where (WhereBuilder.B ("age", "<", Db.Int (50))).OrderBy ("age").Limit (2).Offset (1));
 		Assert.Equal (new[] { "ann", "o'neil" }, paged.Select (m => m.GetString ("name")));
@@ -50,7 +51,8 @@ public class DbQueryTests
 		Assert.Equal ("it's", CursorUtils.GetDbModel (cursor).GetString ("body"));
 		Assert.False (cursor.MoveToNext ());
 		cursor.Close ();
-		Assert.Contains ("no such table", Assert.ThrowsAny<Java.Lang.Throwable> (() => db.ExecQuery ("SELECT * FROM nothing")).Message);
+		var error = Assert.ThrowsAny<Java.Lang.Throwable> (() => db.ExecQuery ("SELECT * FROM missing_table"));
+		Assert.True (error.Message.Contains ("no such table"), error.Message);
 
 		var person = Db.P ("o'neil", 35);
 		db.SaveBindingId (person);

@@ -26,8 +26,9 @@ public class Selector {
         return entityType;
     }
 
+    /** The condition, taken as one group: "(whereBuilder)"; the caller's builder is not changed. */
     public Selector where(WhereBuilder whereBuilder) {
-        this.whereBuilder = whereBuilder;
+        this.whereBuilder = WhereBuilder.b().append(null, whereBuilder);
         return this;
     }
 
@@ -48,9 +49,9 @@ public class Selector {
         return this;
     }
 
-    /** ANDs the whole condition, in parentheses. */
+    /** The condition so far and this one, each as one group: "(so far) AND (where)". */
     public Selector and(WhereBuilder where) {
-        condition().append("AND", where);
+        whereBuilder = WhereBuilder.b().append(null, whereBuilder).append("AND", where);
         return this;
     }
 
@@ -59,9 +60,9 @@ public class Selector {
         return this;
     }
 
-    /** ORs the whole condition, in parentheses. */
+    /** The condition so far or this one, each as one group: "(so far) OR (where)". */
     public Selector or(WhereBuilder where) {
-        condition().append("OR", where);
+        whereBuilder = WhereBuilder.b().append(null, whereBuilder).append("OR", where);
         return this;
     }
 
