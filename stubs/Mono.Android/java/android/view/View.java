@@ -1,0 +1,42 @@
+// Stand-in for android.view.View: draws nothing, keeps what is set on it (background, animation).
+// Called members only.
+package android.view;
+
+import android.content.Context;
+import android.graphics.drawable.Drawable;
+import android.view.animation.Animation;
+
+public class View {
+    private final Context context;
+    private volatile Drawable background;
+    private volatile Animation animation;
+
+    public View(Context context) {
+        this.context = context;
+    }
+
+    public final Context getContext() {
+        return context;
+    }
+
+    @Deprecated
+    public void setBackgroundDrawable(Drawable background) {
+        this.background = background;
+    }
+
+    public Drawable getBackground() {
+        return background;
+    }
+
+    public void startAnimation(Animation animation) {
+        this.animation = animation;
+    }
+
+    public void clearAnimation() {
+        animation = null;
+    }
+
+    public Animation getAnimation() {
+        return animation;
+    }
+}
