@@ -3,6 +3,8 @@
 using Android.Widget;
 using Com.Pelrilix.Xutils;
 
+using Xunit;
+
 namespace Xutils.Tests;
 
 public class BitmapCacheTests

@@ -18,6 +18,8 @@ using Com.Pelrilix.Xutils.Bitmap.Core;
 using Com.Pelrilix.Xutils.Bitmap.Download;
 using Com.Pelrilix.Xutils.Cache;
 
+using Xunit;
+
 namespace Xutils.Tests;
 
 static class Img
