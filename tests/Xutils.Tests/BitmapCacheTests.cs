@@ -59,11 +59,11 @@ public class BitmapCacheTests
 		Img.Load (expired, context, d);
 		Assert.Null (expired.GetBitmapFileFromDiskCache (d));
 
-		// Room for one 12x12 ARGB bitmap in memory and one file on disk: the older goes.
-		var small = new BitmapUtils (context, Img.NewDir (), 12 * 12 * 4, png.Length + 10);
+		// Room for one 12x12 ARGB bitmap in memory (the least recently used goes) and one file on disk
+		// (the one expiring first goes).
+		var small = new BitmapUtils (context, Img.NewDir (), 12 * 12 * 4, png.Length + 10).ConfigDefaultCacheExpiry (60000);
 		Img.Load (small, context, d);
-		Thread.Sleep (20);
-		Img.Load (small, context, e);
+		Img.Load (small.ConfigDefaultCacheExpiry (120000), context, e);
 		Assert.Null (small.GetBitmapFromMemCache (d, null));
 		Assert.Null (small.GetBitmapFileFromDiskCache (d));
 		Assert.NotNull (small.GetBitmapFromMemCache (e, null));
