@@ -67,6 +67,7 @@ public class BitmapCacheTests
 		Assert.Null (small.GetBitmapFromMemCache (d, null));
 		Assert.Null (small.GetBitmapFileFromDiskCache (d));
 		Assert.NotNull (small.GetBitmapFromMemCache (e, null));
+		Assert.NotNull (small.GetBitmapFileFromDiskCache (e));
 
 		var utils = new BitmapUtils (context, Img.NewDir ());
 		Img.Load (utils, context, d);
