@@ -2,6 +2,7 @@
 // construction, with files, cache and databases folders below it. There is no external storage.
 package android.content;
 
+import android.content.res.Resources;
 import java.io.File;
 
 public class Context {
@@ -10,6 +11,10 @@ public class Context {
     public Context(String rootDir) {
         root = new File(rootDir).getAbsoluteFile();
         root.mkdirs();
+    }
+
+    public Resources getResources() {
+        return new Resources();
     }
 
     public Context getApplicationContext() {
