@@ -205,7 +205,7 @@ public class HttpTests
 	[Fact]
 	public void OtherUtils_ReadsHttpHeaders ()
 	{
-		var response = new BasicHttpResponse (HttpVersion.Http11, 200, "OK");
+		var response = new BasicHttpResponse (Org.Apache.Http.HttpVersion.Http11, 200, "OK");
 		Assert.False (OtherUtils.IsSupportRange (response));
 		Assert.Null (OtherUtils.GetFileNameFromHttpResponse (response));
 		response.AddHeader ("Accept-Ranges", "bytes");
@@ -218,7 +218,25 @@ public class HttpTests
 		request.AddHeader ("Content-Type", "text/plain; charset=ISO-8859-1");
 		Assert.Equal ("ISO-8859-1", OtherUtils.GetCharsetFromHttpRequest (request).Name ());
 
+		// The JDK's own default host name check refuses every name; after trust-all, any name passes.
 		OtherUtils.TrustAllHttpsURLConnection ();
+		Assert.True (DefaultHostnameVerifierAccepts ("not-the-certificate-host"));
+	}
+
+	static unsafe bool DefaultHostnameVerifierAccepts (string host)
+	{
+		var https = new Java.Interop.JniPeerMembers ("javax/net/ssl/HttpsURLConnection", typeof (Java.Lang.Object));
+		IntPtr verifier = https.StaticMethods.InvokeObjectMethod ("getDefaultHostnameVerifier.()Ljavax/net/ssl/HostnameVerifier;", null).Handle;
+		IntPtr type = Android.Runtime.JNIEnv.GetObjectClass (verifier);
+		IntPtr name = Android.Runtime.JNIEnv.NewString (host);
+		try {
+			IntPtr verify = Android.Runtime.JNIEnv.GetMethodID (type, "verify", "(Ljava/lang/String;Ljavax/net/ssl/SSLSession;)Z");
+			return Android.Runtime.JNIEnv.CallBooleanMethod (verifier, verify, new Android.Runtime.JValue (name), new Android.Runtime.JValue (IntPtr.Zero));
+		} finally {
+			Android.Runtime.JNIEnv.DeleteLocalRef (name);
+			Android.Runtime.JNIEnv.DeleteLocalRef (type);
+			Android.Runtime.JNIEnv.DeleteLocalRef (verifier);
+		}
 	}
 
 	/// <summary>
@@ -251,7 +269,7 @@ public class HttpTests
 
 		async Task AcceptAll ()
 		{
-			using var _ = stop.Token.Register (listener.Stop);
+			using var stopping = stop.Token.Register (listener.Stop);
 			while (!stop.IsCancellationRequested) {
 				TcpClient client;
 				try {
