@@ -65,21 +65,23 @@ public class HttpUtils {
         this(DEFAULT_CONN_TIMEOUT, userAgent);
     }
 
-    /** A null user agent leaves HttpClient's own. */
+    /** The timeout serves for connecting and for reading; a null user agent leaves HttpClient's own. */
     public HttpUtils(int connTimeout, String userAgent) {
         HttpParams params = new BasicHttpParams();
         HttpClientParams.setRedirecting(params, false);
         if (userAgent != null) {
             HttpProtocolParams.setUserAgent(params, userAgent);
         }
+        HttpConnectionParams.setConnectionTimeout(params, connTimeout);
+        HttpConnectionParams.setSoTimeout(params, connTimeout);
+        params.setLongParameter(ClientPNames.CONN_MANAGER_TIMEOUT, connTimeout);
         schemeRegistry.register(new Scheme("http", 80, PlainSocketFactory.getSocketFactory()));
         schemeRegistry.register(new Scheme("https", 443, SSLSocketFactory.getSocketFactory()));
         connectionManager = new PoolingClientConnectionManager(schemeRegistry);
+        connectionManager.setMaxTotal(DEFAULT_POOL_SIZE);
+        connectionManager.setDefaultMaxPerRoute(DEFAULT_POOL_SIZE);
         httpClient = new DefaultHttpClient(connectionManager, params);
         httpClient.setHttpRequestRetryHandler(new DefaultHttpRequestRetryHandler(DEFAULT_RETRY_TIMES, true));
-        configTimeout(connTimeout);
-        configSoTimeout(connTimeout);
-        configRequestThreadPoolSize(DEFAULT_POOL_SIZE);
     }
 
     public HttpClient getHttpClient() {
