@@ -52,8 +52,7 @@ public class ConverterTests
 		Assert.Equal (("java.sql.Date", 86400000L), (ClassOf (sqlDate), sqlDate.Time));
 
 		// No value stays no value; no text gives no value, except to a String.
-		Assert.Null (boolean.FieldValue2ColumnValue (null));
-		Assert.Null (new DateColumnConverter ().FieldValue2ColumnValue (null));
+		Assert.All (AllConverters (), c => Assert.Null (c.FieldValue2ColumnValue (null)));
 		Assert.Null (character.GetFieldValue (""));
 		Assert.Null (new LongColumnConverter ().GetFieldValue ((string) null));
 		Assert.Equal ("", text.GetFieldValue (""));
@@ -73,6 +72,10 @@ public class ConverterTests
 	}
 
 	static string Describe (Java.Lang.Object value) => ClassOf (value) + " " + value;
+
+	static IColumnConverter[] AllConverters () => new IColumnConverter[] { new BooleanColumnConverter (), new ByteColumnConverter (),
+		new CharColumnConverter (), new ShortColumnConverter (), new IntegerColumnConverter (), new LongColumnConverter (), new FloatColumnConverter (),
+		new DoubleColumnConverter (), new StringColumnConverter (), new DateColumnConverter (), new SqlDateColumnConverter () };
 
 	[Fact]
 	public void EachConverterReadsItsFieldValueFromAQueryRow ()
@@ -95,10 +98,7 @@ public class ConverterTests
 		Assert.Equal (("java.sql.Date", 1234567890123L), (ClassOf (sqlDate), sqlDate.Time));
 
 		// A NULL column gives no value, whatever the converter.
-		IColumnConverter[] all = { new BooleanColumnConverter (), new ByteColumnConverter (), new CharColumnConverter (), new ShortColumnConverter (),
-			new IntegerColumnConverter (), new LongColumnConverter (), new FloatColumnConverter (), new DoubleColumnConverter (),
-			new StringColumnConverter (), new DateColumnConverter (), new SqlDateColumnConverter () };
-		Assert.All (all, c => Assert.Null (c.GetFieldValue (cursor, 11)));
+		Assert.All (AllConverters (), c => Assert.Null (c.GetFieldValue (cursor, 11)));
 	}
 
 	[Fact]
