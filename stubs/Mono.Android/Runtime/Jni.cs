@@ -124,9 +124,8 @@ namespace Android.Runtime
 			var javaHome = Environment.GetEnvironmentVariable ("JAVA_HOME");
 			if (!string.IsNullOrEmpty (javaHome))
 				homes.Add (javaHome);
-			foreach (var java in new [] { "/usr/bin/java" }) {
-				if (!File.Exists (java))
-					continue;
+			const string java = "/usr/bin/java";
+			if (File.Exists (java)) {
 				var target = new FileInfo (java).ResolveLinkTarget (true)?.FullName ?? java;
 				homes.Add (Path.GetDirectoryName (Path.GetDirectoryName (target)));
 			}
