@@ -113,8 +113,10 @@ public class UtilTests
         var map = new DoubleKeyValueMap();
         map.Put(new Integer(1), "a", asker);
         Assert.Equal("{a=asker}", map.Get(new Integer(1)).ToString());
-        Assert.Equal("java.util.concurrent.ConcurrentHashMap", asker.Caller.ClassName);
+        // Java reached the C# override through the native method of the asker's Java class, called by its toString.
+        Assert.EndsWith("FrameAsker", asker.Current.ClassName);
+        Assert.StartsWith("n_toString", asker.Current.MethodName);
+        Assert.Equal(asker.Current.ClassName, asker.Caller.ClassName);
         Assert.Equal("toString", asker.Caller.MethodName);
-        Assert.Equal("toString", asker.Current.MethodName);
     }
 }
