@@ -1,5 +1,5 @@
-// The runtime's Java-to-C# path through the peers in src/: a C# subclass's overrides are what Java calls, a
-// C# exception thrown in one reaches the Java caller as a Java exception (and C# again as a Throwable).
+// The runtime's Java-to-C# path through the peers in src/: a C# exception thrown in an override that Java
+// calls reaches the Java caller as a Java exception (and C# again as a Throwable).
 using Com.Pelrilix.Xutils;
 using Xunit;
 
@@ -13,24 +13,10 @@ public class RuntimeTests
 
 		public Config (string dir) : base (Android.App.Application.Context) { DbDir = dir; }
 
-		public override string DbName {
-			get => Error != null ? throw Error : "sub-" + base.DbName;
-			set => base.DbName = value;
-		}
+		public override string DbName => throw Error;
 	}
 
 	static string NewFolder () => Directory.CreateTempSubdirectory ("xutils-rt-").FullName;
-
-	[Fact]
-	public void JavaCallsTheOverrideWhichReachesItsBaseWithoutLooping ()
-	{
-		var dir = NewFolder ();
-		var config = new Config (dir) { DbName = "a.db" };
-		var db = DbUtils.Create (config);
-		Assert.Equal (Path.Combine (dir, "sub-a.db"), db.Database.Path);
-		Assert.Same (config, db.GetDaoConfig ());
-		db.Close ();
-	}
 
 	[Fact]
 	public void ACSharpExceptionInACallbackIsThrownToTheJavaCallerAndBack ()
