@@ -394,6 +394,7 @@ public class BitmapUtils implements TaskHandler {
             T container = getTargetContainer();
             if (container == null) return;
             containerTasks.remove(container, this);
+            if (cancelAllTask) return;
             if (bitmap != null) {
                 callBack.onLoadCompleted(container, uri, bitmap, displayConfig);
             } else {
