@@ -12,16 +12,13 @@ import java.util.concurrent.ConcurrentHashMap;
 public class DoubleKeyValueMap<K1, K2, V> {
     private final ConcurrentHashMap<K1, ConcurrentHashMap<K2, V>> k1K2VMap = new ConcurrentHashMap<K1, ConcurrentHashMap<K2, V>>();
 
+    // Under key1's lock, so that a remove of key1's last value cannot drop the map this value goes in.
     public void put(K1 key1, K2 key2, V value) {
-        ConcurrentHashMap<K2, V> k2VMap = k1K2VMap.get(key1);
-        if (k2VMap == null) {
-            ConcurrentHashMap<K2, V> created = new ConcurrentHashMap<K2, V>();
-            k2VMap = k1K2VMap.putIfAbsent(key1, created);
-            if (k2VMap == null) {
-                k2VMap = created;
-            }
-        }
-        k2VMap.put(key2, value);
+        k1K2VMap.compute(key1, (k, k2VMap) -> {
+            ConcurrentHashMap<K2, V> map = k2VMap == null ? new ConcurrentHashMap<K2, V>() : k2VMap;
+            map.put(key2, value);
+            return map;
+        });
     }
 
     public Set<K1> getFirstKeys() {
@@ -80,12 +77,9 @@ public class DoubleKeyValueMap<K1, K2, V> {
 
     /** Removes one value; a first key left with no values goes too. */
     public void remove(K1 key1, K2 key2) {
-        ConcurrentHashMap<K2, V> k2VMap = k1K2VMap.get(key1);
-        if (k2VMap != null) {
+        k1K2VMap.computeIfPresent(key1, (k, k2VMap) -> {
             k2VMap.remove(key2);
-            if (k2VMap.isEmpty()) {
-                k1K2VMap.remove(key1, k2VMap);
-            }
-        }
+            return k2VMap.isEmpty() ? null : k2VMap;
+        });
     }
 }
