@@ -105,7 +105,7 @@ public class HttpUtils {
         return this;
     }
 
-    /** The expiry of every request's cached text from now on, for all instances; also this one's. */
+    /** The expiry of cached text for the instances made from now on, and for this one's requests. */
     public HttpUtils configDefaultHttpCacheExpiry(long defaultExpiry) {
         sHttpCache.setDefaultExpiryTime(defaultExpiry);
         currentRequestExpiry = defaultExpiry;
