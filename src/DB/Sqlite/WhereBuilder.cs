@@ -26,18 +26,6 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		{
 		}
 
-		public unsafe int WhereItemSize {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='WhereBuilder']/method[@name='getWhereItemSize' and count(parameter)=0]"
-			[Register ("getWhereItemSize", "()I", "")]
-			get {
-				const string __id = "getWhereItemSize.()I";
-				try {
-					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				} finally {
-				}
-			}
-		}
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='WhereBuilder']/method[@name='b' and count(parameter)=0]"
 		[Register ("b", "()Lcom/pelrilix/xutils/db/sqlite/WhereBuilder;", "")]
 		public static unsafe global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder B ()

@@ -40,10 +40,6 @@ public final class ResponseStream extends InputStream {
         this.baseStream = new ByteArrayInputStream(cachedText.getBytes(StandardCharsets.UTF_8));
     }
 
-    public HttpResponse getBaseResponse() {
-        return baseResponse;
-    }
-
     public int getStatusCode() {
         return baseResponse == null ? 200 : baseResponse.getStatusLine().getStatusCode();
     }

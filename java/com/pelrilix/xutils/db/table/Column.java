@@ -39,10 +39,6 @@ public class Column {
         return columnField;
     }
 
-    public Table getTable() {
-        return table;
-    }
-
     public ColumnConverter getColumnConverter() {
         return columnConverter;
     }

@@ -1,6 +1,5 @@
 package com.pelrilix.xutils.db.table;
 
-import java.util.HashMap;
 import java.util.LinkedHashMap;
 
 /** One row of a column query: each value as text, by column name (or alias). */
@@ -9,10 +8,6 @@ public final class DbModel {
 
     public void add(String columnName, String value) {
         dataMap.put(columnName, value);
-    }
-
-    public HashMap<String, String> getDataMap() {
-        return dataMap;
     }
 
     public String getString(String columnName) {

@@ -20,14 +20,6 @@ public class Finder extends Column {
         targetColumnName = finder.targetColumn().trim();
     }
 
-    public String getValueColumnName() {
-        return valueColumnName;
-    }
-
-    public String getTargetColumnName() {
-        return targetColumnName;
-    }
-
     @Override
     public Object getColumnValue(Object entity) {
         return null;

@@ -20,10 +20,6 @@ public class Foreign extends Column {
         foreignColumnName = ColumnUtils.getForeignColumnNameByField(field);
     }
 
-    public String getForeignColumnName() {
-        return foreignColumnName;
-    }
-
     private Column foreignColumn() {
         Table foreignTable = Table.get(table.db, ColumnUtils.getForeignEntityType(this));
         Column column = foreignTable.getColumn(foreignColumnName);
