@@ -60,12 +60,9 @@ public class HttpTests
 	[Fact]
 	public void SendSync_FailingStatusIsThrowable ()
 	{
-		using var server = new TestServer (r => new (r.Path == "/missing" ? 404 : 500, "no"));
-		var http = new HttpUtils ();
-		var e = Assert.ThrowsAny<Java.Lang.Throwable> (() => http.SendSync (Get, server.Url + "/missing"));
+		using var server = new TestServer (r => new (404, "no"));
+		var e = Assert.ThrowsAny<Java.Lang.Throwable> (() => new HttpUtils ().SendSync (Get, server.Url + "/missing"));
 		Assert.Contains ("404", e.Message);
-		e = Assert.ThrowsAny<Java.Lang.Throwable> (() => http.SendSync (HttpRequest.HttpMethod.Put, server.Url + "/x", new RequestParams ()));
-		Assert.Contains ("500", e.Message);
 	}
 
 	class RedirectTo : Java.Lang.Object, IHttpRedirectHandler

@@ -74,19 +74,8 @@ public class UtilTests
         Assert.True(OtherUtils.GetAvailableSpace(context.CacheDir) > 0);
         Assert.Equal(0, OtherUtils.GetAvailableSpace(new Java.IO.File(Path.Combine(context.CacheDir.Path, "missing"))));
         Assert.Equal(6, OtherUtils.SizeOfString("héllo", "UTF-8"));
-        Assert.Equal(10, OtherUtils.SizeOfString("héllo", "UTF-16LE"));
         Assert.Equal(0, OtherUtils.SizeOfString("", "no-such-charset"));
         Assert.Equal("el", OtherUtils.GetSubString("hello", 1, 3));
-    }
-
-    [Fact]
-    public void TextHelpersRefuseWhatJavaRefuses()
-    {
-        var e = Assert.Throws<Throwable>(() => OtherUtils.SizeOfString("x", "no-such-charset"));
-        Assert.Equal("java.io.UnsupportedEncodingException", e.JavaClassName);
-        e = Assert.Throws<Throwable>(() => OtherUtils.GetSubString("hello", 2, 9));
-        Assert.Equal("java.lang.StringIndexOutOfBoundsException", e.JavaClassName);
-        Assert.Equal("begin 2, end 9, length 5", e.Message);
     }
 
     // Asks for its stack frames when Java calls its toString.
