@@ -149,10 +149,12 @@ public class HttpTests
 		Assert.Equal ("text of /short", Fetch ("/short"));
 		Assert.Equal (3, server.Requests.Count);
 
+		// Caching off: a GET reaches the server even when its text is still kept, and keeps nothing.
 		http.ConfigCurrentHttpCacheExpiry (0);
+		Fetch ("/c");
 		Fetch ("/off");
 		Fetch ("/off");
-		Assert.Equal (5, server.Requests.Count);
+		Assert.Equal (6, server.Requests.Count);
 
 		// A text longer than the cache size is not kept; POST is never cached.
 		http.ConfigCurrentHttpCacheExpiry (60000).ConfigHttpCacheSize (5);
@@ -161,7 +163,7 @@ public class HttpTests
 		http.ConfigHttpCacheSize (100 * 1024);
 		http.SendSync (HttpRequest.HttpMethod.Post, server.Url + "/p").ReadString ();
 		http.SendSync (HttpRequest.HttpMethod.Post, server.Url + "/p").ReadString ();
-		Assert.Equal (9, server.Requests.Count);
+		Assert.Equal (10, server.Requests.Count);
 	}
 
 	class Progress : Java.Lang.Object, IRequestCallBackHandler

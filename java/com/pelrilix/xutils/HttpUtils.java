@@ -112,7 +112,7 @@ public class HttpUtils {
         return this;
     }
 
-    /** The expiry of the cached text of the requests this instance sends; zero or less caches nothing. */
+    /** The expiry of the cached text of the requests this instance sends; zero or less turns its caching off. */
     public HttpUtils configCurrentHttpCacheExpiry(long currRequestExpiry) {
         this.currentRequestExpiry = currRequestExpiry;
         return this;
@@ -175,7 +175,7 @@ public class HttpUtils {
         HttpRequest request = new HttpRequest(method, url);
         request.setRequestParams(params);
         String requestUrl = request.getURI().toString();
-        if (sHttpCache.isEnabled(request.getMethod())) {
+        if (currentRequestExpiry > 0 && sHttpCache.isEnabled(request.getMethod())) {
             String cached = sHttpCache.get(requestUrl);
             if (cached != null) {
                 return new ResponseStream(cached);
