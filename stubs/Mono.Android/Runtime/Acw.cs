@@ -16,7 +16,6 @@ namespace Android.Runtime
 	{
 		static readonly object gate = new object ();
 		static readonly ConcurrentDictionary<string, IntPtr> classes = new ConcurrentDictionary<string, IntPtr> ();
-		static readonly List<Delegate> keep = new List<Delegate> ();
 		static readonly JniType typeManager = new JniType ("mono/android/TypeManager");
 
 		const BindingFlags All = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
@@ -123,7 +122,6 @@ namespace Android.Runtime
 			var natives = new IntPtr [members.Count * 3];
 			try {
 				for (int i = 0; i < members.Count; i++) {
-					keep.Add (members [i].Handler);
 					natives [3 * i] = Marshal.StringToCoTaskMemUTF8 (specs [3 * i + 2]);
 					natives [3 * i + 1] = Marshal.StringToCoTaskMemUTF8 (members [i].Sig);
 					natives [3 * i + 2] = Marshal.GetFunctionPointerForDelegate (members [i].Handler);

@@ -49,9 +49,14 @@ namespace Android.Runtime
 			}
 		}
 
-		// Fills a new Java collection (class `jniClass`) with the managed items.
+		// A new local reference to the Java collection of `items`: its own if it is a peer, else a new Java
+		// collection (class `jniClass`) filled with the managed items.
 		internal static IntPtr Build (string jniClass, IEnumerable items)
 		{
+			if (items == null)
+				return IntPtr.Zero;
+			if (items is IJavaObject o)
+				return Jni.NewLocalRef (o.Handle);
 			var c = New (jniClass);
 			var add = Collection.JniPeerType.MethodId ("add.(Ljava/lang/Object;)Z", false);
 			foreach (var item in items) {
@@ -81,7 +86,6 @@ namespace Android.Runtime
 	[Register ("java/util/Collection", DoNotGenerateAcw = true)]
 	public class JavaCollection : Java.Lang.Object, ICollection
 	{
-		public JavaCollection () : base (Views.New ("java/util/ArrayList"), JniHandleOwnership.TransferLocalRef) { }
 		public JavaCollection (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		internal virtual Type ElementType => typeof (object);
@@ -97,26 +101,18 @@ namespace Android.Runtime
 
 		public static ICollection FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => Views.Wrap<JavaCollection> (handle, transfer);
 
-		public static IntPtr ToLocalJniHandle (ICollection items) =>
-			items == null ? IntPtr.Zero : items is IJavaObject o ? Jni.NewLocalRef (o.Handle) : Views.Build ("java/util/ArrayList", items);
+		public static IntPtr ToLocalJniHandle (ICollection items) => Views.Build ("java/util/ArrayList", items);
 	}
 
 	// A java.util.Set as an ICollection.
 	[Register ("java/util/HashSet", DoNotGenerateAcw = true)]
 	public class JavaSet : JavaCollection
 	{
-		public JavaSet () : base (Views.New ("java/util/HashSet"), JniHandleOwnership.TransferLocalRef) { }
 		public JavaSet (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public void Add (object item) => Views.Call (Views.Collection, "add.(Ljava/lang/Object;)Z", this, null, item);
-		public bool Contains (object item) => (bool) Views.Call (Views.Collection, "contains.(Ljava/lang/Object;)Z", this, null, item);
-		public void Remove (object item) => Views.Call (Views.Collection, "remove.(Ljava/lang/Object;)Z", this, null, item);
-		public void Clear () => Views.Call (Views.Collection, "clear.()V", this, null);
 
 		public static new ICollection FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => Views.Wrap<JavaSet> (handle, transfer);
 
-		public static new IntPtr ToLocalJniHandle (ICollection items) =>
-			items == null ? IntPtr.Zero : items is IJavaObject o ? Jni.NewLocalRef (o.Handle) : Views.Build ("java/util/HashSet", items);
+		public static new IntPtr ToLocalJniHandle (ICollection items) => Views.Build ("java/util/HashSet", items);
 	}
 
 	// A java.util.List as an IList.
@@ -181,16 +177,13 @@ namespace Android.Runtime
 
 		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => Views.Wrap<JavaList> (handle, transfer);
 
-		public static IntPtr ToLocalJniHandle (IList items) =>
-			items == null ? IntPtr.Zero : items is IJavaObject o ? Jni.NewLocalRef (o.Handle) : Views.Build ("java/util/ArrayList", items);
+		public static IntPtr ToLocalJniHandle (IList items) => Views.Build ("java/util/ArrayList", items);
 	}
 
 	[Register ("java/util/ArrayList", DoNotGenerateAcw = true)]
 	public class JavaList<T> : JavaList, IList<T>
 	{
-		public JavaList () { }
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public JavaList (IEnumerable<T> items) : base (items) { }
 
 		internal override Type ElementType => typeof (T);
 
@@ -221,15 +214,13 @@ namespace Android.Runtime
 
 		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => Views.Wrap<JavaList<T>> (handle, transfer);
 
-		public static IntPtr ToLocalJniHandle (IList<T> items) =>
-			items == null ? IntPtr.Zero : items is IJavaObject o ? Jni.NewLocalRef (o.Handle) : Views.Build ("java/util/ArrayList", items);
+		public static IntPtr ToLocalJniHandle (IList<T> items) => Views.Build ("java/util/ArrayList", items);
 	}
 
 	// A java.util.Map as an IDictionary.
 	[Register ("java/util/HashMap", DoNotGenerateAcw = true)]
 	public class JavaDictionary : Java.Lang.Object, IDictionary
 	{
-		public JavaDictionary () : base (Views.New ("java/util/HashMap"), JniHandleOwnership.TransferLocalRef) { }
 		public JavaDictionary (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public object this [object key] {

@@ -10,8 +10,6 @@ namespace Android.Runtime
 {
 	public static unsafe class JNIEnv
 	{
-		public static IntPtr Handle => Jni.Env;
-
 		public static IntPtr NewString (string value) => Jni.NewString (value);
 
 		public static string GetString (IntPtr value, JniHandleOwnership transfer)
@@ -34,12 +32,9 @@ namespace Android.Runtime
 		public static void DeleteLocalRef (IntPtr handle) => Jni.DeleteLocalRef (handle);
 		public static void DeleteGlobalRef (IntPtr handle) => Jni.DeleteGlobalRef (handle);
 		public static IntPtr NewGlobalRef (IntPtr handle) => Jni.NewGlobalRef (handle);
-		public static IntPtr NewLocalRef (IntPtr handle) => Jni.NewLocalRef (handle);
 		public static IntPtr GetObjectClass (IntPtr handle) => Jni.GetObjectClass (handle);
 		public static bool IsInstanceOf (IntPtr handle, IntPtr klass) => Jni.IsInstanceOf (handle, klass);
-		public static bool IsSameObject (IntPtr a, IntPtr b) => Jni.IsSameObject (a, b);
 		public static IntPtr FindClass (string jniClassName) => Jni.FindClass (jniClassName);
-		public static IntPtr FindClass (Type type) => Jni.NewLocalRef (Peers.ClassRef (type));
 
 		public static string GetClassNameFromInstance (IntPtr handle)
 		{
@@ -55,20 +50,13 @@ namespace Android.Runtime
 		public static string GetJniName (Type type) => Peers.JniName (type);
 
 		public static IntPtr GetMethodID (IntPtr klass, string name, string signature) => Jni.GetMethodID (klass, name, signature, false);
-		public static IntPtr GetStaticMethodID (IntPtr klass, string name, string signature) => Jni.GetMethodID (klass, name, signature, true);
-		public static IntPtr GetFieldID (IntPtr klass, string name, string signature) => Jni.GetFieldID (klass, name, signature, false);
 
 		public static IntPtr CallObjectMethod (IntPtr instance, IntPtr method, JValue* args) => Jni.Call (Jni.Object, instance, IntPtr.Zero, method, false, (JniArgumentValue*) args).l;
 		public static void CallVoidMethod (IntPtr instance, IntPtr method, JValue* args) => Jni.Call (Jni.Void, instance, IntPtr.Zero, method, false, (JniArgumentValue*) args);
 		public static bool CallBooleanMethod (IntPtr instance, IntPtr method, JValue* args) => Jni.Call (Jni.Boolean, instance, IntPtr.Zero, method, false, (JniArgumentValue*) args).z != 0;
-		public static int CallIntMethod (IntPtr instance, IntPtr method, JValue* args) => Jni.Call (Jni.Int, instance, IntPtr.Zero, method, false, (JniArgumentValue*) args).i;
-		public static long CallLongMethod (IntPtr instance, IntPtr method, JValue* args) => Jni.Call (Jni.Long, instance, IntPtr.Zero, method, false, (JniArgumentValue*) args).j;
 
 		public static IntPtr CallObjectMethod (IntPtr instance, IntPtr method, params JValue [] args) { fixed (JValue* p = args) return CallObjectMethod (instance, method, p); }
-		public static void CallVoidMethod (IntPtr instance, IntPtr method, params JValue [] args) { fixed (JValue* p = args) CallVoidMethod (instance, method, p); }
 		public static bool CallBooleanMethod (IntPtr instance, IntPtr method, params JValue [] args) { fixed (JValue* p = args) return CallBooleanMethod (instance, method, p); }
-		public static int CallIntMethod (IntPtr instance, IntPtr method, params JValue [] args) { fixed (JValue* p = args) return CallIntMethod (instance, method, p); }
-		public static long CallLongMethod (IntPtr instance, IntPtr method, params JValue [] args) { fixed (JValue* p = args) return CallLongMethod (instance, method, p); }
 
 		// A new local reference to the Java object of a peer.
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : Jni.NewLocalRef (value.Handle);
@@ -137,8 +125,6 @@ namespace Android.Runtime
 				DeleteRef (array, transfer);
 			}
 		}
-
-		public static T [] GetArray<T> (IntPtr array) => (T []) GetArray (array, JniHandleOwnership.DoNotTransfer, typeof (T));
 
 		public static void CopyArray<T> (T [] source, IntPtr destination) => CopyArray (source, typeof (T), destination);
 

@@ -205,29 +205,19 @@ namespace Android.Runtime
 
 		internal static bool IsSameObject (IntPtr a, IntPtr b) => ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte>) Fn (24)) (Env, a, b) != 0;
 		internal static bool IsInstanceOf (IntPtr o, IntPtr c) => o != IntPtr.Zero && ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte>) Fn (32)) (Env, o, c) != 0;
-		internal static bool IsAssignableFrom (IntPtr sub, IntPtr sup) => ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte>) Fn (11)) (Env, sub, sup) != 0;
 		internal static IntPtr GetObjectClass (IntPtr o) => H (31, o);
 		internal static IntPtr GetSuperclass (IntPtr c) => ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (10)) (Env, c);
 		internal static IntPtr AllocObject (IntPtr c) => H (27, c);
 
-		internal static IntPtr GetMethodID (IntPtr c, string name, string sig, bool isStatic)
-		{
-			var n = Marshal.StringToCoTaskMemUTF8 (name);
-			var s = Marshal.StringToCoTaskMemUTF8 (sig);
-			try {
-				return H (isStatic ? 113 : 33, c, n, s);
-			} finally {
-				Marshal.FreeCoTaskMem (n);
-				Marshal.FreeCoTaskMem (s);
-			}
-		}
+		internal static IntPtr GetMethodID (IntPtr c, string name, string sig, bool isStatic) => MemberId (isStatic ? 113 : 33, c, name, sig);
+		internal static IntPtr GetFieldID (IntPtr c, string name, string sig, bool isStatic) => MemberId (isStatic ? 144 : 94, c, name, sig);
 
-		internal static IntPtr GetFieldID (IntPtr c, string name, string sig, bool isStatic)
+		static IntPtr MemberId (int index, IntPtr c, string name, string sig)
 		{
 			var n = Marshal.StringToCoTaskMemUTF8 (name);
 			var s = Marshal.StringToCoTaskMemUTF8 (sig);
 			try {
-				return H (isStatic ? 144 : 94, c, n, s);
+				return H (index, c, n, s);
 			} finally {
 				Marshal.FreeCoTaskMem (n);
 				Marshal.FreeCoTaskMem (s);

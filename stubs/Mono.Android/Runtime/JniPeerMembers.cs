@@ -14,8 +14,6 @@ namespace Java.Interop
 
 		internal JniType (string name) { Name = name; }
 
-		internal JniType (string name, IntPtr globalRef) : this (name) { gref = globalRef; }
-
 		public string Name { get; }
 
 		public JniObjectReference PeerReference {
@@ -34,23 +32,16 @@ namespace Java.Interop
 		}
 
 		// "name.signature" keys; '#' marks static members, "~" fields.
-		internal IntPtr MethodId (string encoded, bool isStatic)
-		{
-			var key = isStatic ? "#" + encoded : encoded;
-			if (Ids.TryGetValue (key, out var id))
-				return id;
-			int dot = encoded.IndexOf ('.');
-			id = Jni.GetMethodID (PeerReference.Handle, encoded.Substring (0, dot), encoded.Substring (dot + 1), isStatic);
-			return Ids [key] = id;
-		}
+		internal IntPtr MethodId (string encoded, bool isStatic) => Id ((isStatic ? "#" : "") + encoded, encoded, isStatic, Jni.GetMethodID);
 
-		internal IntPtr FieldId (string encoded, bool isStatic)
+		internal IntPtr FieldId (string encoded, bool isStatic) => Id ((isStatic ? "~#" : "~") + encoded, encoded, isStatic, Jni.GetFieldID);
+
+		IntPtr Id (string key, string encoded, bool isStatic, Func<IntPtr, string, string, bool, IntPtr> lookUp)
 		{
-			var key = (isStatic ? "~#" : "~") + encoded;
 			if (Ids.TryGetValue (key, out var id))
 				return id;
 			int dot = encoded.IndexOf ('.');
-			id = Jni.GetFieldID (PeerReference.Handle, encoded.Substring (0, dot), encoded.Substring (dot + 1), isStatic);
+			id = lookUp (PeerReference.Handle, encoded.Substring (0, dot), encoded.Substring (dot + 1), isStatic);
 			return Ids [key] = id;
 		}
 	}
@@ -63,7 +54,6 @@ namespace Java.Interop
 
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface)
 		{
-			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
 			JniPeerType = new JniType (jniPeerTypeName);
 			InstanceMethods = new JniInstanceMethods (this);
@@ -72,7 +62,6 @@ namespace Java.Interop
 			StaticFields = new JniStaticFields (this);
 		}
 
-		public string JniPeerTypeName { get; }
 		public Type ManagedPeerType { get; }
 		public JniType JniPeerType { get; }
 		public JniInstanceMethods InstanceMethods { get; }
@@ -144,13 +133,7 @@ namespace Java.Interop
 
 			public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Invoke (Jni.Void, encodedMember, parameters);
 			public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => Invoke (Jni.Boolean, encodedMember, parameters).z != 0;
-			public sbyte InvokeSByteMethod (string encodedMember, JniArgumentValue* parameters) => Invoke (Jni.Byte, encodedMember, parameters).b;
-			public char InvokeCharMethod (string encodedMember, JniArgumentValue* parameters) => (char) Invoke (Jni.Char, encodedMember, parameters).c;
-			public short InvokeInt16Method (string encodedMember, JniArgumentValue* parameters) => Invoke (Jni.Short, encodedMember, parameters).s;
-			public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => Invoke (Jni.Int, encodedMember, parameters).i;
 			public long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => Invoke (Jni.Long, encodedMember, parameters).j;
-			public float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) => Invoke (Jni.Float, encodedMember, parameters).f;
-			public double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) => Invoke (Jni.Double, encodedMember, parameters).d;
 			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) =>
 				new JniObjectReference (Invoke (Jni.Object, encodedMember, parameters).l, JniObjectReferenceType.Local);
 		}
@@ -175,23 +158,13 @@ namespace Java.Interop
 			}
 
 			public JniObjectReference GetObjectValue (string encodedMember, IJavaObject self) => new JniObjectReference (Get (encodedMember, self).l, JniObjectReferenceType.Local);
-			public bool GetBooleanValue (string encodedMember, IJavaObject self) => Get (encodedMember, self).z != 0;
-			public sbyte GetSByteValue (string encodedMember, IJavaObject self) => Get (encodedMember, self).b;
-			public char GetCharValue (string encodedMember, IJavaObject self) => (char) Get (encodedMember, self).c;
-			public short GetInt16Value (string encodedMember, IJavaObject self) => Get (encodedMember, self).s;
 			public int GetInt32Value (string encodedMember, IJavaObject self) => Get (encodedMember, self).i;
 			public long GetInt64Value (string encodedMember, IJavaObject self) => Get (encodedMember, self).j;
-			public float GetSingleValue (string encodedMember, IJavaObject self) => Get (encodedMember, self).f;
 			public double GetDoubleValue (string encodedMember, IJavaObject self) => Get (encodedMember, self).d;
 
 			public void SetValue (string encodedMember, IJavaObject self, JniObjectReference value) => Set (encodedMember, self, new JniArgumentValue (value));
-			public void SetValue (string encodedMember, IJavaObject self, bool value) => Set (encodedMember, self, new JniArgumentValue (value));
-			public void SetValue (string encodedMember, IJavaObject self, sbyte value) => Set (encodedMember, self, new JniArgumentValue (value));
-			public void SetValue (string encodedMember, IJavaObject self, char value) => Set (encodedMember, self, new JniArgumentValue (value));
-			public void SetValue (string encodedMember, IJavaObject self, short value) => Set (encodedMember, self, new JniArgumentValue (value));
 			public void SetValue (string encodedMember, IJavaObject self, int value) => Set (encodedMember, self, new JniArgumentValue (value));
 			public void SetValue (string encodedMember, IJavaObject self, long value) => Set (encodedMember, self, new JniArgumentValue (value));
-			public void SetValue (string encodedMember, IJavaObject self, float value) => Set (encodedMember, self, new JniArgumentValue (value));
 			public void SetValue (string encodedMember, IJavaObject self, double value) => Set (encodedMember, self, new JniArgumentValue (value));
 		}
 
@@ -200,27 +173,8 @@ namespace Java.Interop
 			readonly JniPeerMembers m;
 			internal JniStaticFields (JniPeerMembers members) { m = members; }
 
-			JniArgumentValue Get (string encodedMember)
-			{
-				var kind = Jni.KindOf (encodedMember.Substring (encodedMember.IndexOf ('.') + 1));
-				return Jni.GetField (kind, m.Class, m.JniPeerType.FieldId (encodedMember, true), true);
-			}
-
-			void Set (string encodedMember, JniArgumentValue value)
-			{
-				var kind = Jni.KindOf (encodedMember.Substring (encodedMember.IndexOf ('.') + 1));
-				Jni.SetField (kind, m.Class, m.JniPeerType.FieldId (encodedMember, true), true, value);
-			}
-
-			public JniObjectReference GetObjectValue (string encodedMember) => new JniObjectReference (Get (encodedMember).l, JniObjectReferenceType.Local);
-			public bool GetBooleanValue (string encodedMember) => Get (encodedMember).z != 0;
-			public int GetInt32Value (string encodedMember) => Get (encodedMember).i;
-			public long GetInt64Value (string encodedMember) => Get (encodedMember).j;
-			public double GetDoubleValue (string encodedMember) => Get (encodedMember).d;
-			public void SetValue (string encodedMember, JniObjectReference value) => Set (encodedMember, new JniArgumentValue (value));
-			public void SetValue (string encodedMember, bool value) => Set (encodedMember, new JniArgumentValue (value));
-			public void SetValue (string encodedMember, int value) => Set (encodedMember, new JniArgumentValue (value));
-			public void SetValue (string encodedMember, long value) => Set (encodedMember, new JniArgumentValue (value));
+			public JniObjectReference GetObjectValue (string encodedMember) =>
+				new JniObjectReference (Jni.GetField (Jni.Object, m.Class, m.JniPeerType.FieldId (encodedMember, true), true).l, JniObjectReferenceType.Local);
 		}
 	}
 }

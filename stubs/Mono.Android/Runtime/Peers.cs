@@ -131,8 +131,7 @@ namespace Android.Runtime
 			try {
 				while (cls != IntPtr.Zero && found == null) {
 					var types = TypesFor (ClassName (cls).Replace ('.', '/'));
-					if (types != null)
-						found = types.Where (t => target.IsAssignableFrom (t) && CanWrap (t)).OrderByDescending (Depth).FirstOrDefault ();
+					found = MostDerived (types, target);
 					var super = Jni.GetSuperclass (cls);
 					Jni.DeleteLocalRef (cls);
 					cls = super;
@@ -157,8 +156,11 @@ namespace Android.Runtime
 				var n = r.Connector.Replace ('/', '+');
 				return t.Assembly.GetType (n) ?? Type.GetType (n);
 			}
-			return TypesFor (r.Name)?.Where (x => t.IsAssignableFrom (x) && CanWrap (x)).OrderByDescending (Depth).FirstOrDefault ();
+			return MostDerived (TypesFor (r.Name), t);
 		}
+
+		static Type MostDerived (List<Type> types, Type target) =>
+			types?.Where (t => target.IsAssignableFrom (t) && CanWrap (t)).OrderByDescending (Depth).FirstOrDefault ();
 
 		internal static IJavaObject Create (Type t, IntPtr handle, JniHandleOwnership transfer)
 		{
@@ -249,10 +251,7 @@ namespace Android.Runtime
 				return;
 			}
 			Handle = Jni.NewGlobalRef (value);
-			if (transfer == JniHandleOwnership.TransferLocalRef)
-				Jni.DeleteLocalRef (value);
-			else if (transfer == JniHandleOwnership.TransferGlobalRef)
-				Jni.DeleteGlobalRef (value);
+			JNIEnv.DeleteRef (value, transfer);
 			hash = Peers.IdentityHash (Handle);
 			registered = Peers.Add (owner, hash);
 		}

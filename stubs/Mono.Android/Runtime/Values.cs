@@ -4,14 +4,13 @@ using System.Runtime.InteropServices;
 
 namespace Java.Interop
 {
-	public enum JniObjectReferenceType { Invalid = 0, Local = 1, Global = 2, WeakGlobal = 3 }
+	public enum JniObjectReferenceType { Invalid = 0, Local = 1, Global = 2 }
 
 	// A JNI reference (local or global) as a value.
 	public struct JniObjectReference
 	{
 		public IntPtr Handle { get; }
 		public JniObjectReferenceType Type { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 
 		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
 		{
@@ -69,7 +68,6 @@ namespace Android.Runtime
 	{
 		[FieldOffset (0)] Java.Interop.JniArgumentValue v;
 
-		public static readonly JValue Zero = default;
 		public JValue (bool value) { v = new Java.Interop.JniArgumentValue (value); }
 		public JValue (sbyte value) { v = new Java.Interop.JniArgumentValue (value); }
 		public JValue (char value) { v = new Java.Interop.JniArgumentValue (value); }
@@ -80,7 +78,6 @@ namespace Android.Runtime
 		public JValue (double value) { v = new Java.Interop.JniArgumentValue (value); }
 		public JValue (IntPtr value) { v = new Java.Interop.JniArgumentValue (value); }
 		public JValue (Java.Interop.JniObjectReference value) { v = new Java.Interop.JniArgumentValue (value); }
-		public JValue (IJavaObject value) { v = new Java.Interop.JniArgumentValue (value == null ? IntPtr.Zero : value.Handle); }
 	}
 
 	// Names the Java class, method or field a C# type or member stands for (and the connector Java calls).
@@ -98,7 +95,6 @@ namespace Android.Runtime
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	// Marks a C# attribute as the image of a Java annotation.
