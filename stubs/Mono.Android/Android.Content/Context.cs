@@ -58,20 +58,5 @@ namespace Android.Content {
 				}
 			}
 		}
-
-		[Register ("getDatabasePath", "(Ljava/lang/String;)Ljava/io/File;", "")]
-		public unsafe global::Java.IO.File GetDatabasePath (string name)
-		{
-			const string __id = "getDatabasePath.(Ljava/lang/String;)Ljava/io/File;";
-			IntPtr native_name = JNIEnv.NewString (name);
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_name);
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Java.IO.File> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_name);
-			}
-		}
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for Android's Android.Views.View peer: binds the java/android/view/View stand-in. It keeps what is set on it (background, animation). Called members only.
+// Stand-in for Android's Android.Views.View peer: binds the java/android/view/View stand-in. It keeps the animation started on it. Called members only.
 using System;
 using Android.Runtime;
 using Java.Interop;

@@ -17,10 +17,6 @@ public class Context {
         return new Resources();
     }
 
-    public Context getApplicationContext() {
-        return this;
-    }
-
     public String getPackageName() {
         return "com.pelrilix.xutils.app";
     }

@@ -29,9 +29,5 @@ public interface Cursor {
 
     double getDouble(int columnIndex);
 
-    byte[] getBlob(int columnIndex);
-
     void close();
-
-    boolean isClosed();
 }

@@ -8,20 +8,14 @@ public final class Looper {
     private static final Looper MAIN = new Looper("main");
 
     private final LinkedBlockingQueue<Runnable> queue = new LinkedBlockingQueue<Runnable>();
-    private final Thread thread;
-
     private Looper(String name) {
-        thread = new Thread(this::loop, name);
+        Thread thread = new Thread(this::loop, name);
         thread.setDaemon(true);
         thread.start();
     }
 
     public static Looper getMainLooper() {
         return MAIN;
-    }
-
-    public Thread getThread() {
-        return thread;
     }
 
     void enqueue(Runnable r) {

@@ -1,4 +1,4 @@
-// Stand-in for android.view.View: draws nothing, keeps what is set on it (background, animation).
+// Stand-in for android.view.View: draws nothing, keeps the animation started on it.
 // Called members only.
 package android.view;
 
@@ -8,7 +8,6 @@ import android.view.animation.Animation;
 
 public class View {
     private final Context context;
-    private volatile Drawable background;
     private volatile Animation animation;
 
     public View(Context context) {
@@ -21,11 +20,6 @@ public class View {
 
     @Deprecated
     public void setBackgroundDrawable(Drawable background) {
-        this.background = background;
-    }
-
-    public Drawable getBackground() {
-        return background;
     }
 
     public void startAnimation(Animation animation) {

@@ -2,8 +2,6 @@
 package android.widget;
 
 import android.content.Context;
-import android.graphics.Bitmap;
-import android.graphics.drawable.BitmapDrawable;
 import android.graphics.drawable.Drawable;
 import android.view.View;
 
@@ -16,10 +14,6 @@ public class ImageView extends View {
 
     public void setImageDrawable(Drawable drawable) {
         this.drawable = drawable;
-    }
-
-    public void setImageBitmap(Bitmap bitmap) {
-        setImageDrawable(bitmap == null ? null : new BitmapDrawable(bitmap));
     }
 
     public Drawable getDrawable() {

@@ -133,20 +133,8 @@ public final class SQLiteCursor implements Cursor {
         return 0;
     }
 
-    public byte[] getBlob(int columnIndex) {
-        Object v = value(columnIndex);
-        if (v == null || v instanceof byte[]) {
-            return (byte[]) v;
-        }
-        return v.toString().getBytes(StandardCharsets.UTF_8);
-    }
-
     public void close() {
         closed = true;
         rows.clear();
-    }
-
-    public boolean isClosed() {
-        return closed;
     }
 }
