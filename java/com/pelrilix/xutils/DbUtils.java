@@ -309,7 +309,7 @@ public class DbUtils {
             return null;
         }
         String idColumn = Table.get(this, entityType).id.getColumnName();
-        return (T) findFirst(Selector.from(entityType).where("\"" + idColumn.replace("\"", "\"\"") + "\"", "=", idValue));
+        return (T) findFirst(Selector.from(entityType).where(SqlInfoBuilder.quote(idColumn), "=", idValue));
     }
 
     /** The first entity the selector finds, or null; the selector keeps limit 1. */
@@ -424,7 +424,7 @@ public class DbUtils {
 
     public void dropTable(Class<?> entityType) {
         Table table = Table.get(this, entityType);
-        execNonQuery("DROP TABLE IF EXISTS \"" + table.tableName.replace("\"", "\"\"") + "\"");
+        execNonQuery("DROP TABLE IF EXISTS " + SqlInfoBuilder.quote(table.tableName));
         Table.remove(this, entityType);
     }
 
@@ -433,7 +433,7 @@ public class DbUtils {
         List<DbModel> tables = findDbModelAll(new SqlInfo(
                 "SELECT name FROM sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite\\_%' ESCAPE '\\'"));
         for (DbModel model : tables) {
-            execNonQuery("DROP TABLE IF EXISTS \"" + model.getString("name").replace("\"", "\"\"") + "\"");
+            execNonQuery("DROP TABLE IF EXISTS " + SqlInfoBuilder.quote(model.getString("name")));
         }
         Table.remove(this, (String) null);
     }

@@ -19,7 +19,7 @@ public class SqlInfoBuilder {
     }
 
     /** An identifier in double quotes, so that any name is taken as a name. */
-    static String quote(String name) {
+    public static String quote(String name) {
         return "\"" + name.replace("\"", "\"\"") + "\"";
     }
 
