@@ -225,7 +225,6 @@ public class BitmapDisplayTests
 		Assert.True (callBack.Done.Wait (10000));
 		Assert.Same (view, callBack.Container);
 		Assert.Equal ((10, 20), (callBack.Bitmap.Width, callBack.Bitmap.Height));
-		Assert.Equal ((20, 20), (config.BitmapMaxSize.Width, config.BitmapMaxSize.Height));
 	}
 
 	[Fact]

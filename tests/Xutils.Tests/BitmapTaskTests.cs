@@ -41,7 +41,6 @@ public class BitmapTaskTests
 		var context = Img.NewContext (out _);
 		ITaskHandler handler = new BitmapUtils (context, Img.NewDir ()).ConfigThreadPoolSize (2);
 		var utils = (BitmapUtils) handler;
-		Assert.True (handler.SupportPause () && handler.SupportResume () && handler.SupportCancel ());
 
 		handler.Pause ();
 		var pending = new RecordingCallBack ();

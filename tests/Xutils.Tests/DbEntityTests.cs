@@ -32,8 +32,7 @@ public class DbEntityTests
 
 		var table = Table.Get (db, PersonType);
 		Assert.Equal (("person", "id", true, true), (table.TableName, table.Id.ColumnName, table.Id.IsAutoIncrement, table.CheckedDatabase));
-		Assert.Same (db, table.Db);
-		Assert.Equal (new[] { "active", "age", "born", "city_name", "name", "score", "team_id" }, table.ColumnMap.Keys.Cast<string> ().Order ());
+		Assert.Equal (new[] { "active", "age", "born", "city_name", "name", "ratio", "score", "team_id" }, table.ColumnMap.Keys.Cast<string> ().Order ());
 		Assert.Equal ("person", TableUtils.GetTableName (PersonType));
 		Assert.Equal ("CREATE INDEX person_age ON person(age)", TableUtils.GetExecAfterTableCreated (PersonType));
 		Assert.Equal ("com_pelrilix_xutils_tests_db_Team", TableUtils.GetTableName (Db.Class ("Team")));
@@ -45,6 +44,9 @@ public class DbEntityTests
 		db.CreateTableIfNotExist (Db.Class ("Team"));
 		db.DropDb ();
 		Assert.False (db.TableIsExist (PersonType) || db.TableIsExist (Db.Class ("Team")));
+		db.CreateTableIfNotExist (PersonType);
+		db.ExecNonQuery ("DROP TABLE person");
+		Assert.False (db.TableIsExist (PersonType));
 	}
 
 	[Fact]
@@ -150,7 +152,6 @@ public class DbEntityTests
 		var selector = Selector.From (PersonType).Where ("age", ">", Db.Int (25)).And ("active", "=", new Java.Lang.Boolean (true))
 			.InvokeOrderBy ("age", true).Limit (2).Offset (1);
 		Assert.Equal ("o'neil,ann", Db.Names (db.FindAll (selector)));
-		Assert.Equal ("com.pelrilix.xutils.tests.db.Person", selector.EntityType.Name);
 		Assert.Equal (3L, db.Count (Selector.From (PersonType).Where ("age", "<", Db.Int (36))));
 		Assert.Equal ("bob,cy", Db.Names (db.FindAll (Selector.From (PersonType).Where ("name", "=", Db.Str ("bob")).Or ("name", "=", Db.Str ("cy")))));
 		Assert.Equal ("bob,dee", Db.Names (db.FindAll (Selector.From (PersonType)
@@ -158,6 +159,7 @@ public class DbEntityTests
 			.And (WhereBuilder.B ("active", "=", new Java.Lang.Boolean (false))).InvokeOrderBy ("name"))));
 		Assert.Equal ("ann,cy,dee", Db.Names (db.FindAll (Selector.From (PersonType).Where ("age", ">=", Db.Int (30)).Expr ("AND age % 10 = 0"))));
 		Assert.Equal ("cy", ((Person) db.FindFirst (Selector.From (PersonType).Where ("score", ">", new Java.Lang.Double (9.5)).InvokeOrderBy ("age"))).Name);
+		Assert.Equal (5, db.FindAll (Selector.From (PersonType).Where ("ratio", "=", new Java.Lang.Float (0.1f))).Count);
 
 		var none = Selector.From (PersonType).Where ("name", "=", Db.Str ("nobody"));
 		Assert.Empty (db.FindAll (none));

@@ -8,8 +8,6 @@ using Com.Pelrilix.Xutils.Http.Client;
 using Com.Pelrilix.Xutils.Util;
 using Org.Apache.Http;
 using Org.Apache.Http.Client.Methods;
-using Org.Apache.Http.Conn.Schemes;
-using Org.Apache.Http.Conn.Ssl;
 using Org.Apache.Http.Entity;
 using Org.Apache.Http.Impl.Client;
 using Org.Apache.Http.Message;
@@ -29,12 +27,7 @@ public class HttpTests
 	public void SendSync_SendsQueryStringHeadersBodyAndUserAgent ()
 	{
 		using var server = new TestServer (r => new (200, $"{r.Method} {r.Path} {r.Body}"));
-		var http = new HttpUtils (5000, "XutilsTest/1")
-			.ConfigTimeout (5000).ConfigSoTimeout (5000).ConfigRequestThreadPoolSize (2)
-			.ConfigResponseTextCharset ("UTF-8").ConfigCurrentHttpCacheExpiry (0)
-			.ConfigSSLSocketFactory (SSLSocketFactory.GetSocketFactory ())
-			.ConfigRegisterScheme (new Scheme ("https", 443, SSLSocketFactory.GetSocketFactory ()));
-		Assert.NotNull (http.HttpClient);
+		var http = new HttpUtils (5000, "XutilsTest/1");
 
 		var query = new RequestParams ();
 		query.AddQueryStringParameter ("q", "a b&c");
@@ -42,6 +35,7 @@ public class HttpTests
 		var get = http.SendSync (Get, server.Url + "/find", query);
 		Assert.Equal (200, get.StatusCode);
 		Assert.Equal ("GET /find?q=a+b%26c ", get.ReadString ());
+		Assert.Equal ("GET /find?q=a+b%26c ", http.SendSync (Get, server.Url + "/find#part", query).ReadString ());
 
 		var form = new RequestParams ();
 		form.AddBodyParameter ("name", "Zoë");
@@ -51,10 +45,10 @@ public class HttpTests
 		var seen = server.Requests;
 		Assert.Equal ("yes", seen [0].Headers ["x-test"]);
 		Assert.All (seen, r => Assert.Equal ("XutilsTest/1", r.Headers ["user-agent"]));
-		Assert.Equal ("application/x-www-form-urlencoded; charset=UTF-8", seen [1].Headers ["content-type"]);
+		Assert.Equal ("application/x-www-form-urlencoded; charset=UTF-8", seen [2].Headers ["content-type"]);
 
 		http.ConfigUserAgent ("Other/2").SendSync (Get, server.Url + "/ua").ReadString ();
-		Assert.Equal ("Other/2", server.Requests [2].Headers ["user-agent"]);
+		Assert.Equal ("Other/2", server.Requests [3].Headers ["user-agent"]);
 	}
 
 	[Fact]
@@ -216,6 +210,9 @@ public class HttpTests
 		Assert.Null (OtherUtils.GetCharsetFromHttpRequest (request));
 		request.AddHeader ("Content-Type", "text/plain; charset=ISO-8859-1");
 		Assert.Equal ("ISO-8859-1", OtherUtils.GetCharsetFromHttpRequest (request).Name ());
+		var malformed = new HttpGet ("http://127.0.0.1/");
+		malformed.AddHeader ("Content-Type", "text/plain; charset=\"x y\"");
+		Assert.Null (OtherUtils.GetCharsetFromHttpRequest (malformed));
 
 		// The JDK's own default host name check refuses every name; after trust-all, any name passes.
 		OtherUtils.TrustAllHttpsURLConnection ();

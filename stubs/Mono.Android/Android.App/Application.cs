@@ -1,6 +1,6 @@
 // Stand-in for the host's Android.App.Application, for its static Context only: one stand-in
 // android.content.Context for the whole process, rooted at a fresh folder of its own under the
-// system's temporary folder (files, cache and databases below it).
+// system's temporary folder (cache and databases below it).
 using System;
 
 namespace Android.App {

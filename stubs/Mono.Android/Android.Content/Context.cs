@@ -1,5 +1,5 @@
 // Stand-in for the host's peer of android.content.Context: the stand-in Java android.content.Context,
-// rooted at a folder given at construction (files, cache and databases below it). Not abstract here.
+// rooted at a folder given at construction (cache and databases below it). Not abstract here.
 using System;
 using Android.Runtime;
 using Java.Interop;

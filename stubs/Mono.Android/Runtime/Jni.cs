@@ -153,17 +153,10 @@ namespace Android.Runtime
 			throw (Exception) Java.Lang.Object.GetObject (ex, JniHandleOwnership.TransferLocalRef, typeof (Java.Lang.Throwable));
 		}
 
-		// Calls with one or two handle arguments, giving a handle (checked for exceptions).
+		// Calls with one or three handle arguments, giving a handle (checked for exceptions).
 		internal static IntPtr H (int index, IntPtr a)
 		{
 			var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (index)) (Env, a);
-			Check ();
-			return r;
-		}
-
-		internal static IntPtr H (int index, IntPtr a, IntPtr b)
-		{
-			var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr>) Fn (index)) (Env, a, b);
 			Check ();
 			return r;
 		}
@@ -344,7 +337,7 @@ namespace Android.Runtime
 			return r;
 		}
 
-		// Fields: Get<T>Field is 95 + k, Set<T>Field 104 + k; static ones 145 + k and 154 + k.
+		// Fields of the kinds the field accessors use (object, int, long, double): Get<T>Field is 95 + k, Set<T>Field 104 + k; static ones 145 + k and 154 + k.
 		internal static JniArgumentValue GetField (int kind, IntPtr target, IntPtr fid, bool isStatic)
 		{
 			var f = Fn ((isStatic ? 145 : 95) + kind);
@@ -352,13 +345,8 @@ namespace Android.Runtime
 			JniArgumentValue r;
 			switch (kind) {
 			case Object: r = new JniArgumentValue (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr>) f) (e, target, fid)); break;
-			case Boolean: r = new JniArgumentValue (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte>) f) (e, target, fid) != 0); break;
-			case Byte: r = new JniArgumentValue (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, sbyte>) f) (e, target, fid)); break;
-			case Char: r = new JniArgumentValue ((char) ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, ushort>) f) (e, target, fid)); break;
-			case Short: r = new JniArgumentValue (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, short>) f) (e, target, fid)); break;
 			case Int: r = new JniArgumentValue (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>) f) (e, target, fid)); break;
 			case Long: r = new JniArgumentValue (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, long>) f) (e, target, fid)); break;
-			case Float: r = new JniArgumentValue (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, float>) f) (e, target, fid)); break;
 			default: r = new JniArgumentValue (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, double>) f) (e, target, fid)); break;
 			}
 			Check ();
@@ -372,13 +360,8 @@ namespace Android.Runtime
 			var e = Env;
 			switch (kind) {
 			case Object: ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, void>) f) (e, target, fid, v.l); break;
-			case Boolean: ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte, void>) f) (e, target, fid, v.z); break;
-			case Byte: ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, sbyte, void>) f) (e, target, fid, v.b); break;
-			case Char: ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, ushort, void>) f) (e, target, fid, v.c); break;
-			case Short: ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, short, void>) f) (e, target, fid, v.s); break;
 			case Int: ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int, void>) f) (e, target, fid, v.i); break;
 			case Long: ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, long, void>) f) (e, target, fid, v.j); break;
-			case Float: ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, float, void>) f) (e, target, fid, v.f); break;
 			default: ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, double, void>) f) (e, target, fid, v.d); break;
 			}
 			Check ();

@@ -107,9 +107,6 @@ namespace Java.Lang
 			return (T) GetObject (handle, transfer, typeof (T));
 		}
 
-		public static Object GetObject (IntPtr handle, JniHandleOwnership transfer) =>
-			(Object) GetObject (handle, transfer, typeof (Object));
-
 		internal static object GetObject (IntPtr handle, JniHandleOwnership transfer, Type type)
 		{
 			if (handle == IntPtr.Zero)

@@ -18,20 +18,6 @@ namespace Java.Lang
 			SetHandle (handle, transfer);
 		}
 
-		// A new java.lang.Throwable with this message.
-		public unsafe Throwable (string message)
-		{
-			var s = JNIEnv.NewString (message);
-			try {
-				var a = new JniArgumentValue (s);
-				var r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", GetType (), &a);
-				SetHandle (r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;)V", this, &a);
-			} finally {
-				JNIEnv.DeleteLocalRef (s);
-			}
-		}
-
 		~Throwable ()
 		{
 			peer.Release (this, true);

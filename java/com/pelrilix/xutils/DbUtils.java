@@ -425,7 +425,6 @@ public class DbUtils {
     public void dropTable(Class<?> entityType) {
         Table table = Table.get(this, entityType);
         execNonQuery("DROP TABLE IF EXISTS " + SqlInfoBuilder.quote(table.tableName));
-        Table.remove(this, entityType);
     }
 
     /** Drops every table of the database. */
@@ -445,10 +444,11 @@ public class DbUtils {
         database.execSQL(sqlInfo.getSql(), sqlInfo.getBindArgsAsArray());
     }
 
-    /** Runs the SQL as given. */
+    /** Runs the SQL as given; it may drop or make tables, so what is known of them is forgotten. */
     public void execNonQuery(String sql) {
         debugSql(sql);
         database.execSQL(sql);
+        Table.remove(this, (String) null);
     }
 
     public Cursor execQuery(SqlInfo sqlInfo) {

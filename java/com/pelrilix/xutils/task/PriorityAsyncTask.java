@@ -10,7 +10,7 @@ import java.util.concurrent.atomic.AtomicBoolean;
  * Work run once on an executor, higher priority first; its progress and its result are handed to the
  * main thread (onProgressUpdate, then onPostExecute, or onCancelled once it is cancelled).
  */
-public abstract class PriorityAsyncTask<Params, Progress, Result> implements TaskHandler {
+public abstract class PriorityAsyncTask<Params, Progress, Result> {
     private static final Handler MAIN = new Handler(Looper.getMainLooper());
 
     private final AtomicBoolean cancelled = new AtomicBoolean();
@@ -85,38 +85,5 @@ public abstract class PriorityAsyncTask<Params, Progress, Result> implements Tas
             if (isCancelled()) onCancelled(result);
             else onPostExecute(result);
         });
-    }
-
-    @Override
-    public boolean supportPause() {
-        return false;
-    }
-
-    @Override
-    public boolean supportResume() {
-        return false;
-    }
-
-    @Override
-    public boolean supportCancel() {
-        return true;
-    }
-
-    @Override
-    public void pause() {
-    }
-
-    @Override
-    public void resume() {
-    }
-
-    @Override
-    public void cancel() {
-        cancel(true);
-    }
-
-    @Override
-    public boolean isPaused() {
-        return false;
     }
 }

@@ -4,6 +4,7 @@ import android.content.Context;
 import java.io.File;
 import java.io.UnsupportedEncodingException;
 import java.nio.charset.Charset;
+import java.nio.charset.IllegalCharsetNameException;
 import java.security.GeneralSecurityException;
 import java.security.cert.X509Certificate;
 import java.util.Locale;
@@ -110,7 +111,11 @@ public class OtherUtils {
                 charsetName = parameter(entity.getContentType(), "charset");
             }
         }
-        return charsetName != null && Charset.isSupported(charsetName) ? Charset.forName(charsetName) : null;
+        try {
+            return charsetName != null && Charset.isSupported(charsetName) ? Charset.forName(charsetName) : null;
+        } catch (IllegalCharsetNameException e) {
+            return null;
+        }
     }
 
     /** Makes HttpsURLConnection trust every certificate and host name from now on. */

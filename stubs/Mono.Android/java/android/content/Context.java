@@ -1,5 +1,5 @@
 // Stand-in for android.content.Context: an application context rooted at a folder given at
-// construction, with files, cache and databases folders below it. There is no external storage.
+// construction, with cache and databases folders below it. There is no external storage.
 package android.content;
 
 import android.content.res.Resources;
@@ -19,10 +19,6 @@ public class Context {
 
     public String getPackageName() {
         return "com.pelrilix.xutils.app";
-    }
-
-    public File getFilesDir() {
-        return dir("files");
     }
 
     public File getCacheDir() {

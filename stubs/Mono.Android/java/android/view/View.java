@@ -7,15 +7,9 @@ import android.graphics.drawable.Drawable;
 import android.view.animation.Animation;
 
 public class View {
-    private final Context context;
     private volatile Animation animation;
 
     public View(Context context) {
-        this.context = context;
-    }
-
-    public final Context getContext() {
-        return context;
     }
 
     @Deprecated

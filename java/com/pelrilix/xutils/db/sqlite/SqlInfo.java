@@ -49,12 +49,12 @@ public class SqlInfo {
         return bindArgs.toArray();
     }
 
-    /** The values as text, the way a query takes them (null stays null). */
+    /** The values as text, the way a query takes them (null stays null; a Float as the double SQLite stores). */
     public String[] getBindArgsAsStrArray() {
         String[] strings = new String[bindArgs.size()];
         int i = 0;
         for (Object arg : bindArgs) {
-            strings[i++] = arg == null ? null : arg.toString();
+            strings[i++] = arg == null ? null : arg instanceof Float ? Double.toString((Float) arg) : arg.toString();
         }
         return strings;
     }

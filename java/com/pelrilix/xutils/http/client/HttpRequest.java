@@ -38,8 +38,9 @@ public class HttpRequest extends HttpRequestBase implements HttpEntityEnclosingR
         }
         if (!params.getQueryStringParams().isEmpty()) {
             String uri = getURI().toString();
+            int end = uri.indexOf('#') < 0 ? uri.length() : uri.indexOf('#');
             String query = URLEncodedUtils.format(params.getQueryStringParams(), StandardCharsets.UTF_8);
-            setURI(URI.create(uri + (getURI().getRawQuery() == null ? "?" : "&") + query));
+            setURI(URI.create(uri.substring(0, end) + (getURI().getRawQuery() == null ? "?" : "&") + query + uri.substring(end)));
         }
         HttpEntity body = params.getEntity();
         if (body != null) {

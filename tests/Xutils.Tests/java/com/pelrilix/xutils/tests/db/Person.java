@@ -16,6 +16,7 @@ public class Person {
     @Unique @NotNull public String name;
     @Check("age >= 0") public int age;
     public double score;
+    public float ratio = 0.1f;
     public Date born;
     private boolean active;
     @Column(column = "city_name", defaultValue = "Nowhere") public String city;
