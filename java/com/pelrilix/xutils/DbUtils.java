@@ -116,6 +116,9 @@ public class DbUtils {
             }
             database.setVersion(newVersion);
             database.setTransactionSuccessful();
+        } catch (Throwable t) {
+            Table.remove(this, (String) null);
+            throw t;
         } finally {
             database.endTransaction();
         }
@@ -183,6 +186,9 @@ public class DbUtils {
                 action.run(entity);
             }
             setTransactionSuccessful();
+        } catch (Throwable t) {
+            Table.remove(this, (String) null);
+            throw t;
         } finally {
             endTransaction();
         }
