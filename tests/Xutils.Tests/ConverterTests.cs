@@ -52,7 +52,7 @@ public class ConverterTests
 		// No value stays no value; no text gives no value, except to a String.
 		Assert.All (AllConverters (), c => Assert.Null (c.FieldValue2ColumnValue (null)));
 		Assert.Null (character.GetFieldValue (""));
-		Assert.Null (new LongColumnConverter ().GetFieldValue ((string) null));
+		Assert.All (AllConverters (), c => Assert.Null (c.GetFieldValue ((string) null)));
 		Assert.Equal ("", text.GetFieldValue (""));
 
 		// Text that is no number fails in Java and reaches C# as a Java exception.
