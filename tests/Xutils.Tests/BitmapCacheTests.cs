@@ -1,4 +1,4 @@
-// Job 17: the memory and disk caches: a second display from memory, then from the disk file, then from the
+// The memory and disk caches: a second display from memory, then from the disk file, then from the
 // network again; the switches, expiry, sizes and clearing by uri.
 using Android.Widget;
 using Com.Pelrilix.Xutils;

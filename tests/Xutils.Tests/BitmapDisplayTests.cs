@@ -1,4 +1,4 @@
-// Job 16: display an image in a view from a URL or a file, scaled to a max size, with loading and failed
+// Display an image in a view from a URL or a file, scaled to a max size, with loading and failed
 // images, told to C# callbacks, through a C# downloader and file name generator. Also the helpers the image
 // tests share: PNG images made here, a bounded HTTP server on 127.0.0.1, a recording callback.
 using System.Collections.Concurrent;

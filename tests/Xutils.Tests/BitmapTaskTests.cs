@@ -1,4 +1,4 @@
-// Job 18: pause, resume and cancel the loading of images (ITaskHandler), and progress told to the callback.
+// Pause, resume and cancel the loading of images (ITaskHandler), and progress told to the callback.
 using Android.Widget;
 using Com.Pelrilix.Xutils;
 using Com.Pelrilix.Xutils.Task;

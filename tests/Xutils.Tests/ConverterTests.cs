@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Xutils.Tests;
 
-// Job 10: column value conversion, through the converter peers and ColumnConverterFactory.
+// Column value conversion, through the converter peers and ColumnConverterFactory.
 public class ConverterTests
 {
 	static string ClassOf (Java.Lang.Object value) => value.Class.Name;

@@ -1,4 +1,4 @@
-// Jobs 4 to 7: an entity's table, storing, changing, removing and finding entities.
+// An entity's table, storing, changing, removing and finding entities.
 using Com.Pelrilix.Xutils.DB.Sqlite;
 using Com.Pelrilix.Xutils.DB.Table;
 using Xunit;

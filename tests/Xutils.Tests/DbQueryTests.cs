@@ -1,4 +1,4 @@
-// Jobs 8, 9 and 11: column and group queries, SQL run as given or with bind arguments, related entities.
+// Column and group queries, SQL run as given or with bind arguments, related entities.
 using Com.Pelrilix.Xutils.DB.Sqlite;
 using Com.Pelrilix.Xutils.DB.Table;
 using Xunit;

@@ -16,7 +16,7 @@ using Xunit;
 namespace Xutils.Tests;
 
 /// <summary>
-/// Jobs 12-15: HttpUtils, its cache, StringDownloadHandler and OtherUtils' HTTP helpers, against a server on
+/// HttpUtils, its cache, StringDownloadHandler and OtherUtils' HTTP helpers, against a server on
 /// 127.0.0.1 that each test starts. One class, so its tests run one after another (sHttpCache is shared).
 /// </summary>
 public class HttpTests
