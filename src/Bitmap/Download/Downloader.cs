@@ -37,7 +37,7 @@ namespace Com.Pelrilix.Xutils.Bitmap.Download {
 				return;
 
 			try {
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 			} finally {

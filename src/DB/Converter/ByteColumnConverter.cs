@@ -33,11 +33,11 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 		public unsafe ByteColumnConverter () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 			} finally {
@@ -179,17 +179,17 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 
 		global::Java.Lang.Object global::Com.Pelrilix.Xutils.DB.Converter.IColumnConverter.FieldValue2ColumnValue (global::Java.Lang.Object p0)
 		{
-			return FieldValue2ColumnValue (global::Java.Interop.JavaObjectExtensions.JavaCast<global::Java.Lang.Byte> ((global::Android.Runtime.IJavaObject) p0));
+			return FieldValue2ColumnValue (global::Java.Interop.JavaObjectExtensions.JavaCast<global::Java.Lang.Byte> (p0));
 		}
 
 		global::Java.Lang.Object global::Com.Pelrilix.Xutils.DB.Converter.IColumnConverter.GetFieldValue (global::Android.Database.ICursor p0, int p1)
 		{
-			return global::Java.Interop.JavaObjectExtensions.JavaCast<global::Java.Lang.Object> ((global::Android.Runtime.IJavaObject) GetFieldValue (p0, p1));
+			return global::Java.Interop.JavaObjectExtensions.JavaCast<global::Java.Lang.Object> (GetFieldValue (p0, p1));
 		}
 
 		global::Java.Lang.Object global::Com.Pelrilix.Xutils.DB.Converter.IColumnConverter.GetFieldValue (string p0)
 		{
-			return global::Java.Interop.JavaObjectExtensions.JavaCast<global::Java.Lang.Object> ((global::Android.Runtime.IJavaObject) GetFieldValue (p0));
+			return global::Java.Interop.JavaObjectExtensions.JavaCast<global::Java.Lang.Object> (GetFieldValue (p0));
 		}
 
 	}

@@ -103,7 +103,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 
 			try {
 				JniObjectReference o;
-				o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {

@@ -615,7 +615,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 			[Register (".ctor", "(Lcom/pelrilix/xutils/db/sqlite/Selector;Ljava/lang/String;)V", "")]
 			public unsafe OrderBy (global::Com.Pelrilix.Xutils.DB.Sqlite.Selector __self, string columnName) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				string __id = "(L" + JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) GetType ()).DeclaringType) + ";Ljava/lang/String;)V";
+				string __id = "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";Ljava/lang/String;)V";
 				if (Handle != IntPtr.Zero)
 					return;
 				IntPtr native_columnName = JNIEnv.NewString (columnName);
@@ -623,7 +623,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 					__args [0] = new JniArgumentValue (__self == null ? IntPtr.Zero : ((global::Java.Lang.Object) __self).Handle);
 					__args [1] = new JniArgumentValue (native_columnName);
-					var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+					var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 				} finally {
@@ -636,7 +636,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 			[Register (".ctor", "(Lcom/pelrilix/xutils/db/sqlite/Selector;Ljava/lang/String;Z)V", "")]
 			public unsafe OrderBy (global::Com.Pelrilix.Xutils.DB.Sqlite.Selector __self, string columnName, bool desc) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				string __id = "(L" + JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) GetType ()).DeclaringType) + ";Ljava/lang/String;Z)V";
+				string __id = "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";Ljava/lang/String;Z)V";
 				if (Handle != IntPtr.Zero)
 					return;
 				IntPtr native_columnName = JNIEnv.NewString (columnName);
@@ -645,7 +645,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 					__args [0] = new JniArgumentValue (__self == null ? IntPtr.Zero : ((global::Java.Lang.Object) __self).Handle);
 					__args [1] = new JniArgumentValue (native_columnName);
 					__args [2] = new JniArgumentValue (desc);
-					var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+					var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 				} finally {

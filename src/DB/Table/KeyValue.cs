@@ -64,7 +64,7 @@ namespace Com.Pelrilix.Xutils.DB.Table {
 		[Register (".ctor", "(Ljava/lang/String;Ljava/lang/Object;)V", "")]
 		public unsafe KeyValue (string key, global::Java.Lang.Object value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			IntPtr native_key = global::Android.Runtime.JNIEnv.NewString (key);
@@ -72,7 +72,7 @@ namespace Com.Pelrilix.Xutils.DB.Table {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_key);
 				__args [1] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/Object;)V", ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/Object;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/Object;)V", this, __args);
 			} finally {
