@@ -187,8 +187,7 @@ namespace Com.Pelrilix.Xutils {
 				const string __id = "isCancelled.()Z";
 				
 				try {
-					bool __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -217,8 +216,7 @@ namespace Com.Pelrilix.Xutils {
 				const string __id = "isPaused.()Z";
 				
 				try {
-					bool __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -485,8 +483,7 @@ namespace Com.Pelrilix.Xutils {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (autoRotation);
-				global::Com.Pelrilix.Xutils.BitmapUtils __rm = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -504,8 +501,7 @@ namespace Com.Pelrilix.Xutils {
 		{
 			global::Com.Pelrilix.Xutils.BitmapUtils __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Graphics.Bitmap.Config config = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap.Config> (native_config, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ConfigDefaultBitmapConfig (config));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ConfigDefaultBitmapConfig (config));
 		}
 #pragma warning restore 0169
 
@@ -518,8 +514,7 @@ namespace Com.Pelrilix.Xutils {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (config == null ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
-				global::Com.Pelrilix.Xutils.BitmapUtils __rm = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (config);
 			}
@@ -538,8 +533,7 @@ namespace Com.Pelrilix.Xutils {
 		{
 			global::Com.Pelrilix.Xutils.BitmapUtils __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Pelrilix.Xutils.Bitmap.Core.BitmapSize maxSize = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.Bitmap.Core.BitmapSize> (native_maxSize, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ConfigDefaultBitmapMaxSize (maxSize));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ConfigDefaultBitmapMaxSize (maxSize));
 		}
 #pragma warning restore 0169
 
@@ -552,8 +546,7 @@ namespace Com.Pelrilix.Xutils {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (maxSize == null ? IntPtr.Zero : maxSize.Handle);
-				global::Com.Pelrilix.Xutils.BitmapUtils __rm = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (maxSize);
 			}
@@ -585,8 +578,7 @@ namespace Com.Pelrilix.Xutils {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (maxWidth);
 				__args [1] = new JniArgumentValue (maxHeight);
-				global::Com.Pelrilix.Xutils.BitmapUtils __rm = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -616,8 +608,7 @@ namespace Com.Pelrilix.Xutils {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (defaultExpiry);
-				global::Com.Pelrilix.Xutils.BitmapUtils __rm = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -647,8 +638,7 @@ namespace Com.Pelrilix.Xutils {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (connectTimeout);
-				global::Com.Pelrilix.Xutils.BitmapUtils __rm = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -666,8 +656,7 @@ namespace Com.Pelrilix.Xutils {
 		{
 			global::Com.Pelrilix.Xutils.BitmapUtils __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Pelrilix.Xutils.Bitmap.BitmapDisplayConfig displayConfig = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.Bitmap.BitmapDisplayConfig> (native_displayConfig, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ConfigDefaultDisplayConfig (displayConfig));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ConfigDefaultDisplayConfig (displayConfig));
 		}
 #pragma warning restore 0169
 
@@ -680,8 +669,7 @@ namespace Com.Pelrilix.Xutils {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (displayConfig == null ? IntPtr.Zero : displayConfig.Handle);
-				global::Com.Pelrilix.Xutils.BitmapUtils __rm = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (displayConfig);
 			}
@@ -700,8 +688,7 @@ namespace Com.Pelrilix.Xutils {
 		{
 			global::Com.Pelrilix.Xutils.BitmapUtils __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Views.Animations.Animation animation = global::Java.Lang.Object.GetObject<global::Android.Views.Animations.Animation> (native_animation, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ConfigDefaultImageLoadAnimation (animation));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ConfigDefaultImageLoadAnimation (animation));
 		}
 #pragma warning restore 0169
 
@@ -714,8 +701,7 @@ namespace Com.Pelrilix.Xutils {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (animation == null ? IntPtr.Zero : ((global::Java.Lang.Object) animation).Handle);
-				global::Com.Pelrilix.Xutils.BitmapUtils __rm = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (animation);
 			}
@@ -734,8 +720,7 @@ namespace Com.Pelrilix.Xutils {
 		{
 			global::Com.Pelrilix.Xutils.BitmapUtils __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Graphics.Bitmap bitmap = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_bitmap, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ConfigDefaultLoadFailedImage (bitmap));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ConfigDefaultLoadFailedImage (bitmap));
 		}
 #pragma warning restore 0169
 
@@ -748,8 +733,7 @@ namespace Com.Pelrilix.Xutils {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (bitmap == null ? IntPtr.Zero : ((global::Java.Lang.Object) bitmap).Handle);
-				global::Com.Pelrilix.Xutils.BitmapUtils __rm = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (bitmap);
 			}
@@ -768,8 +752,7 @@ namespace Com.Pelrilix.Xutils {
 		{
 			global::Com.Pelrilix.Xutils.BitmapUtils __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Graphics.Drawables.Drawable drawable = global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (native_drawable, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ConfigDefaultLoadFailedImage (drawable));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ConfigDefaultLoadFailedImage (drawable));
 		}
 #pragma warning restore 0169
 
@@ -782,8 +765,7 @@ namespace Com.Pelrilix.Xutils {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (drawable == null ? IntPtr.Zero : ((global::Java.Lang.Object) drawable).Handle);
-				global::Com.Pelrilix.Xutils.BitmapUtils __rm = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (drawable);
 			}
@@ -814,8 +796,7 @@ namespace Com.Pelrilix.Xutils {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (resId);
-				global::Com.Pelrilix.Xutils.BitmapUtils __rm = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -833,8 +814,7 @@ namespace Com.Pelrilix.Xutils {
 		{
 			global::Com.Pelrilix.Xutils.BitmapUtils __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Graphics.Bitmap bitmap = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_bitmap, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ConfigDefaultLoadingImage (bitmap));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ConfigDefaultLoadingImage (bitmap));
 		}
 #pragma warning restore 0169
 
@@ -847,8 +827,7 @@ namespace Com.Pelrilix.Xutils {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (bitmap == null ? IntPtr.Zero : ((global::Java.Lang.Object) bitmap).Handle);
-				global::Com.Pelrilix.Xutils.BitmapUtils __rm = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (bitmap);
 			}
@@ -867,8 +846,7 @@ namespace Com.Pelrilix.Xutils {
 		{
 			global::Com.Pelrilix.Xutils.BitmapUtils __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Graphics.Drawables.Drawable drawable = global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (native_drawable, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ConfigDefaultLoadingImage (drawable));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ConfigDefaultLoadingImage (drawable));
 		}
 #pragma warning restore 0169
 
@@ -881,8 +859,7 @@ namespace Com.Pelrilix.Xutils {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (drawable == null ? IntPtr.Zero : ((global::Java.Lang.Object) drawable).Handle);
-				global::Com.Pelrilix.Xutils.BitmapUtils __rm = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (drawable);
 			}
@@ -913,8 +890,7 @@ namespace Com.Pelrilix.Xutils {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (resId);
-				global::Com.Pelrilix.Xutils.BitmapUtils __rm = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -944,8 +920,7 @@ namespace Com.Pelrilix.Xutils {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (readTimeout);
-				global::Com.Pelrilix.Xutils.BitmapUtils __rm = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -975,8 +950,7 @@ namespace Com.Pelrilix.Xutils {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (showOriginal);
-				global::Com.Pelrilix.Xutils.BitmapUtils __rm = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -1006,8 +980,7 @@ namespace Com.Pelrilix.Xutils {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (enabled);
-				global::Com.Pelrilix.Xutils.BitmapUtils __rm = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -1025,8 +998,7 @@ namespace Com.Pelrilix.Xutils {
 		{
 			global::Com.Pelrilix.Xutils.BitmapUtils __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Pelrilix.Xutils.Cache.IFileNameGenerator fileNameGenerator = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.Cache.IFileNameGenerator> (native_fileNameGenerator, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ConfigDiskCacheFileNameGenerator (fileNameGenerator));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ConfigDiskCacheFileNameGenerator (fileNameGenerator));
 		}
 #pragma warning restore 0169
 
@@ -1039,8 +1011,7 @@ namespace Com.Pelrilix.Xutils {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (fileNameGenerator == null ? IntPtr.Zero : ((global::Java.Lang.Object) fileNameGenerator).Handle);
-				global::Com.Pelrilix.Xutils.BitmapUtils __rm = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (fileNameGenerator);
 			}
@@ -1059,8 +1030,7 @@ namespace Com.Pelrilix.Xutils {
 		{
 			global::Com.Pelrilix.Xutils.BitmapUtils __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Pelrilix.Xutils.Bitmap.Download.Downloader downloader = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.Bitmap.Download.Downloader> (native_downloader, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ConfigDownloader (downloader));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ConfigDownloader (downloader));
 		}
 #pragma warning restore 0169
 
@@ -1073,8 +1043,7 @@ namespace Com.Pelrilix.Xutils {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (downloader == null ? IntPtr.Zero : downloader.Handle);
-				global::Com.Pelrilix.Xutils.BitmapUtils __rm = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (downloader);
 			}
@@ -1105,8 +1074,7 @@ namespace Com.Pelrilix.Xutils {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (enabled);
-				global::Com.Pelrilix.Xutils.BitmapUtils __rm = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -1136,8 +1104,7 @@ namespace Com.Pelrilix.Xutils {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (threadPoolSize);
-				global::Com.Pelrilix.Xutils.BitmapUtils __rm = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -1347,8 +1314,7 @@ namespace Com.Pelrilix.Xutils {
 		{
 			global::Com.Pelrilix.Xutils.BitmapUtils __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string uri = JNIEnv.GetString (native_uri, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetBitmapFileFromDiskCache (uri));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetBitmapFileFromDiskCache (uri));
 		}
 #pragma warning restore 0169
 
@@ -1361,8 +1327,7 @@ namespace Com.Pelrilix.Xutils {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_uri);
-				global::Java.IO.File __rm = global::Java.Lang.Object.GetObject<global::Java.IO.File> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Java.IO.File> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_uri);
 			}
@@ -1382,8 +1347,7 @@ namespace Com.Pelrilix.Xutils {
 			global::Com.Pelrilix.Xutils.BitmapUtils __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.BitmapUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string uri = JNIEnv.GetString (native_uri, JniHandleOwnership.DoNotTransfer);
 			global::Com.Pelrilix.Xutils.Bitmap.BitmapDisplayConfig config = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.Bitmap.BitmapDisplayConfig> (native_config, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetBitmapFromMemCache (uri, config));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetBitmapFromMemCache (uri, config));
 		}
 #pragma warning restore 0169
 
@@ -1397,8 +1361,7 @@ namespace Com.Pelrilix.Xutils {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_uri);
 				__args [1] = new JniArgumentValue (config == null ? IntPtr.Zero : config.Handle);
-				global::Android.Graphics.Bitmap __rm = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_uri);
 				GC.KeepAlive (config);
@@ -1484,8 +1447,7 @@ namespace Com.Pelrilix.Xutils {
 			const string __id = "supportCancel.()Z";
 			
 			try {
-				bool __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -1513,8 +1475,7 @@ namespace Com.Pelrilix.Xutils {
 			const string __id = "supportPause.()Z";
 			
 			try {
-				bool __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -1542,8 +1503,7 @@ namespace Com.Pelrilix.Xutils {
 			const string __id = "supportResume.()Z";
 			
 			try {
-				bool __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -1629,8 +1589,7 @@ namespace Com.Pelrilix.Xutils {
 					const string __id = "getTargetContainer.()Landroid/view/View;";
 					
 					try {
-						global::Java.Lang.Object __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
-						return __rm;
+						return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 					} finally {
 					}
 				}
@@ -1665,8 +1624,7 @@ namespace Com.Pelrilix.Xutils {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native__params);
-					global::Java.Lang.Object __rm = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-					return __rm;
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					if (@params != null) {
 						global::Android.Runtime.JNIEnv.CopyArray (native__params, @params);

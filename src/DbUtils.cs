@@ -161,8 +161,7 @@ namespace Com.Pelrilix.Xutils
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue (selector == null ? IntPtr.Zero : selector.Handle);
-				var __rsval = _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, __args);
-				return __rsval;
+				return _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (selector);
 			}
@@ -191,8 +190,7 @@ namespace Com.Pelrilix.Xutils
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue (entityType == null ? IntPtr.Zero : ((global::Java.Lang.Object) entityType).Handle);
-				var __rsval = _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, __args);
-				return __rsval;
+				return _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (entityType);
 			}
@@ -1115,8 +1113,7 @@ namespace Com.Pelrilix.Xutils
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue (entity == null ? IntPtr.Zero : entity.Handle);
-				var __rsval = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rsval;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (entity);
 			}
@@ -1236,8 +1233,7 @@ namespace Com.Pelrilix.Xutils
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue (entityType == null ? IntPtr.Zero : ((global::Java.Lang.Object) entityType).Handle);
-				var __rsval = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rsval;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (entityType);
 			}

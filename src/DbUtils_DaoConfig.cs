@@ -272,8 +272,7 @@ namespace Com.Pelrilix.Xutils
 				get {
 					const string __id = "getDbVersion.()I";
 					try {
-						var __rsval = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-						return __rsval;
+						return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 					} finally {
 					}
 				}

@@ -208,8 +208,7 @@ namespace Com.Pelrilix.Xutils
 		{
 			global::Com.Pelrilix.Xutils.HttpUtils __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.HttpUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Org.Apache.Http.Client.ICookieStore cookieStore = global::Java.Lang.Object.GetObject<global::Org.Apache.Http.Client.ICookieStore> (native_cookieStore, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ConfigCookieStore (cookieStore));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ConfigCookieStore (cookieStore));
 		}
 #pragma warning restore 0169
 
@@ -384,8 +383,7 @@ namespace Com.Pelrilix.Xutils
 		{
 			global::Com.Pelrilix.Xutils.HttpUtils __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.HttpUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Pelrilix.Xutils.Http.Callback.IHttpRedirectHandler httpRedirectHandler = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.Http.Callback.IHttpRedirectHandler> (native_httpRedirectHandler, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ConfigHttpRedirectHandler (httpRedirectHandler));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ConfigHttpRedirectHandler (httpRedirectHandler));
 		}
 #pragma warning restore 0169
 
@@ -424,8 +422,7 @@ namespace Com.Pelrilix.Xutils
 			// The scheme is wrapped as a managed Scheme peer without taking ownership; the Java
 			// caller keeps its reference.
 			global::Org.Apache.Http.Conn.Schemes.Scheme scheme = global::Java.Lang.Object.GetObject<global::Org.Apache.Http.Conn.Schemes.Scheme> (native_scheme, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ConfigRegisterScheme (scheme));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ConfigRegisterScheme (scheme));
 		}
 #pragma warning restore 0169
 
@@ -530,8 +527,7 @@ namespace Com.Pelrilix.Xutils
 			// Copies the Java string into a managed string. The native reference stays owned by
 			// the Java caller (DoNotTransfer), so it is not deleted here.
 			string charSet = JNIEnv.GetString (native_charSet, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ConfigResponseTextCharset (charSet));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ConfigResponseTextCharset (charSet));
 		}
 #pragma warning restore 0169
 
@@ -571,8 +567,7 @@ namespace Com.Pelrilix.Xutils
 			// The socket factory handle is wrapped as a managed SSLSocketFactory peer without
 			// taking ownership.
 			global::Org.Apache.Http.Conn.Ssl.SSLSocketFactory sslSocketFactory = global::Java.Lang.Object.GetObject<global::Org.Apache.Http.Conn.Ssl.SSLSocketFactory> (native_sslSocketFactory, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ConfigSSLSocketFactory (sslSocketFactory));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ConfigSSLSocketFactory (sslSocketFactory));
 		}
 #pragma warning restore 0169
 
@@ -678,8 +673,7 @@ namespace Com.Pelrilix.Xutils
 			// Copies the incoming Java string into a managed string before calling the C# virtual.
 			// The native reference is left to the caller.
 			string userAgent = JNIEnv.GetString (native_userAgent, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ConfigUserAgent (userAgent));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ConfigUserAgent (userAgent));
 		}
 #pragma warning restore 0169
 
@@ -720,8 +714,7 @@ namespace Com.Pelrilix.Xutils
 			global::Com.Pelrilix.Xutils.Http.Client.HttpRequest.HttpMethod method = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.Http.Client.HttpRequest.HttpMethod> (native_method, JniHandleOwnership.DoNotTransfer);
 			string url = JNIEnv.GetString (native_url, JniHandleOwnership.DoNotTransfer);
 			// The ResponseStream from the C# SendSync goes back to Java as a new local reference.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SendSync (method, url));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.SendSync (method, url));
 		}
 #pragma warning restore 0169
 
@@ -766,8 +759,7 @@ namespace Com.Pelrilix.Xutils
 			// params is escaped with @ because it is a C# keyword. It is wrapped without taking
 			// ownership, like the other object arguments.
 			global::Com.Pelrilix.Xutils.Http.RequestParams @params = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.Http.RequestParams> (native__params, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SendSync (method, url, @params));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.SendSync (method, url, @params));
 		}
 #pragma warning restore 0169
 

@@ -216,8 +216,7 @@ namespace Com.Pelrilix.Xutils.Util
         {
             global::Com.Pelrilix.Xutils.Util.DoubleKeyValueMap __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.Util.DoubleKeyValueMap> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::Java.Lang.Object key1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_key1, JniHandleOwnership.DoNotTransfer);
-            bool __ret = __this.ContainsKey (key1);
-            return __ret;
+            return __this.ContainsKey (key1);
         }
 #pragma warning restore 0169
 
@@ -235,8 +234,7 @@ namespace Com.Pelrilix.Xutils.Util
                 __args [0] = new JniArgumentValue (native_key1);
                 // With this one-key overload, Java checks for key1 on its own. The two-key
                 // overload below checks for a key1 and key2 pair.
-                bool __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("containsKey.(Ljava/lang/Object;)Z", this, __args);
-                return __rm;
+                return _members.InstanceMethods.InvokeVirtualBooleanMethod ("containsKey.(Ljava/lang/Object;)Z", this, __args);
             } finally {
                 // Deletes the argument's local reference whether the call returned or threw.
                 // Otherwise repeated calls from the same thread could fill the local reference
@@ -265,8 +263,7 @@ namespace Com.Pelrilix.Xutils.Util
             global::Com.Pelrilix.Xutils.Util.DoubleKeyValueMap __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.Util.DoubleKeyValueMap> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::Java.Lang.Object key1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_key1, JniHandleOwnership.DoNotTransfer);
             global::Java.Lang.Object key2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_key2, JniHandleOwnership.DoNotTransfer);
-            bool __ret = __this.ContainsKey (key1, key2);
-            return __ret;
+            return __this.ContainsKey (key1, key2);
         }
 #pragma warning restore 0169
 
@@ -282,8 +279,7 @@ namespace Com.Pelrilix.Xutils.Util
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
                 __args [0] = new JniArgumentValue (native_key1);
                 __args [1] = new JniArgumentValue (native_key2);
-                bool __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("containsKey.(Ljava/lang/Object;Ljava/lang/Object;)Z", this, __args);
-                return __rm;
+                return _members.InstanceMethods.InvokeVirtualBooleanMethod ("containsKey.(Ljava/lang/Object;Ljava/lang/Object;)Z", this, __args);
             } finally {
                 // Each argument reference is released on its own. Both are needed because two
                 // local references were created above.
@@ -309,8 +305,7 @@ namespace Com.Pelrilix.Xutils.Util
         {
             global::Com.Pelrilix.Xutils.Util.DoubleKeyValueMap __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.Util.DoubleKeyValueMap> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::Java.Lang.Object key1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_key1, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Get (key1));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.Get (key1));
         }
 #pragma warning restore 0169
 
@@ -354,8 +349,7 @@ namespace Com.Pelrilix.Xutils.Util
             global::Com.Pelrilix.Xutils.Util.DoubleKeyValueMap __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.Util.DoubleKeyValueMap> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::Java.Lang.Object key1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_key1, JniHandleOwnership.DoNotTransfer);
             global::Java.Lang.Object key2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_key2, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Get (key1, key2));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.Get (key1, key2));
         }
 #pragma warning restore 0169
 
@@ -398,8 +392,7 @@ namespace Com.Pelrilix.Xutils.Util
         {
             global::Com.Pelrilix.Xutils.Util.DoubleKeyValueMap __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.Util.DoubleKeyValueMap> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::Java.Lang.Object key1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_key1, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = global::Android.Runtime.JavaCollection.ToLocalJniHandle (__this.GetAllValues (key1));
-            return __ret;
+            return global::Android.Runtime.JavaCollection.ToLocalJniHandle (__this.GetAllValues (key1));
         }
 #pragma warning restore 0169
 
@@ -578,8 +571,7 @@ namespace Com.Pelrilix.Xutils.Util
             try {
                 // InvokeVirtualInt32Method matches the "()I" return type. Because the result is a
                 // primitive, there is no handle to wrap or release.
-                int __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("size.()I", this, null);
-                return __rm;
+                return _members.InstanceMethods.InvokeVirtualInt32Method ("size.()I", this, null);
             } finally {
             }
         }

@@ -159,8 +159,7 @@ namespace Com.Pelrilix.Xutils.Util {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_str);
 				__args [1] = new global::Java.Interop.JniArgumentValue (native_charset);
-				var __rm = _members.StaticMethods.InvokeInt64Method ("sizeOfString.(Ljava/lang/String;Ljava/lang/String;)J", __args);
-				return __rm;
+				return _members.StaticMethods.InvokeInt64Method ("sizeOfString.(Ljava/lang/String;Ljava/lang/String;)J", __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_str);
 				JNIEnv.DeleteLocalRef (native_charset);

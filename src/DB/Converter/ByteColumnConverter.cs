@@ -86,8 +86,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 		{
 			global::Com.Pelrilix.Xutils.DB.Converter.ByteColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.ByteColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Byte p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Byte> (native_fieldValue, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.FieldValue2ColumnValue (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.FieldValue2ColumnValue (p0));
 		}
 #pragma warning restore 0169
 
@@ -100,8 +99,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((fieldValue == null) ? IntPtr.Zero : ((global::Java.Lang.Object) fieldValue).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (fieldValue);
 			}
@@ -120,8 +118,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 		{
 			global::Com.Pelrilix.Xutils.DB.Converter.ByteColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.ByteColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Database.ICursor p0 = global::Java.Lang.Object.GetObject<global::Android.Database.ICursor> (native_cursor, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetFieldValue (p0, index));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetFieldValue (p0, index));
 		}
 #pragma warning restore 0169
 
@@ -135,8 +132,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 				__args [0] = new JniArgumentValue ((cursor == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cursor).Handle);
 				__args [1] = new JniArgumentValue (index);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				global::Java.Lang.Byte __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Byte> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Byte> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (cursor);
 			}
@@ -155,8 +151,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 		{
 			global::Com.Pelrilix.Xutils.DB.Converter.ByteColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.ByteColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_fieldStringValue, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetFieldValue (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetFieldValue (p0));
 		}
 #pragma warning restore 0169
 
@@ -170,8 +165,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_fieldStringValue);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				global::Java.Lang.Byte __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Byte> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Byte> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_fieldStringValue);
 			}

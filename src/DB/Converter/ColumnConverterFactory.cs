@@ -62,8 +62,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 		try {
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (columnType == null ? IntPtr.Zero : ((global::Java.Lang.Object) columnType).Handle);
-			var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-			return __rm;
+			return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 		} finally {
 			GC.KeepAlive (columnType);
 		}

@@ -54,8 +54,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 		{
 			global::Com.Pelrilix.Xutils.DB.Converter.DateColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.DateColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Util.Date fieldValue = global::Java.Lang.Object.GetObject<global::Java.Util.Date> (native_fieldValue, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.FieldValue2ColumnValue (fieldValue));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.FieldValue2ColumnValue (fieldValue));
 		}
 #pragma warning restore 0169
 
@@ -72,8 +71,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 		{
 			global::Com.Pelrilix.Xutils.DB.Converter.DateColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.DateColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Database.ICursor cursor = global::Java.Lang.Object.GetObject<global::Android.Database.ICursor> (native_cursor, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetFieldValue (cursor, index));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetFieldValue (cursor, index));
 		}
 #pragma warning restore 0169
 
@@ -90,8 +88,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 		{
 			global::Com.Pelrilix.Xutils.DB.Converter.DateColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.DateColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string fieldStringValue = JNIEnv.GetString (native_fieldStringValue, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetFieldValue (fieldStringValue));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetFieldValue (fieldStringValue));
 		}
 #pragma warning restore 0169
 
@@ -102,9 +99,8 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 				return;
 
 			try {
-				JniObjectReference o;
-				o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}

@@ -42,8 +42,8 @@ namespace Com.Pelrilix.Xutils.DB.Converter
 				return;
 
 			try {
-				var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
@@ -91,8 +91,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter
 		{
 			global::Com.Pelrilix.Xutils.DB.Converter.DoubleColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.DoubleColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Double p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_fieldValue, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.FieldValue2ColumnValue (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.FieldValue2ColumnValue (p0));
 		}
 #pragma warning restore 0169
 
@@ -124,8 +123,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter
 		{
 			global::Com.Pelrilix.Xutils.DB.Converter.DoubleColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.DoubleColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Database.ICursor p0 = global::Java.Lang.Object.GetObject<global::Android.Database.ICursor> (native_cursor, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetFieldValue (p0, index));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetFieldValue (p0, index));
 		}
 #pragma warning restore 0169
 
@@ -158,8 +156,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter
 		{
 			global::Com.Pelrilix.Xutils.DB.Converter.DoubleColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.DoubleColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_fieldStringValue, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetFieldValue (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetFieldValue (p0));
 		}
 #pragma warning restore 0169
 

@@ -95,8 +95,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 		{
 			Com.Pelrilix.Xutils.DB.Converter.IColumnConverter __this = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Converter.IColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.FieldValue2ColumnValue (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.FieldValue2ColumnValue (p0));
 		}
 #pragma warning restore 0169
 
@@ -126,8 +125,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 		{
 			Com.Pelrilix.Xutils.DB.Converter.IColumnConverter __this = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Converter.IColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Database.ICursor p0 = global::Java.Lang.Object.GetObject<Android.Database.ICursor> (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetFieldValue (p0, p1));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetFieldValue (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -139,8 +137,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			__args [1] = new JValue (p1);
-			var __rm = global::Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getFieldValue_Landroid_database_Cursor_I, __args), JniHandleOwnership.TransferLocalRef);
-			return __rm;
+			return global::Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getFieldValue_Landroid_database_Cursor_I, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_getFieldValue_Ljava_lang_String_;
@@ -156,8 +153,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 		{
 			Com.Pelrilix.Xutils.DB.Converter.IColumnConverter __this = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Converter.IColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetFieldValue (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetFieldValue (p0));
 		}
 #pragma warning restore 0169
 

@@ -31,7 +31,6 @@ namespace Com.Pelrilix.Xutils.DB.Converter
 			get { return _members.ManagedPeerType; }
 		}
 
-		// This corresponds to the JNI global ref and should not be set here.
 		protected LongColumnConverter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
@@ -97,8 +96,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter
 		{
 			global::Com.Pelrilix.Xutils.DB.Converter.LongColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.LongColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Long fieldValue = global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (native_fieldValue, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.FieldValue2ColumnValue (fieldValue));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.FieldValue2ColumnValue (fieldValue));
 		}
 #pragma warning restore 0169
 
@@ -130,8 +128,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter
 		{
 			global::Com.Pelrilix.Xutils.DB.Converter.LongColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.LongColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Database.ICursor cursor = global::Java.Lang.Object.GetObject<global::Android.Database.ICursor> (native_cursor, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetFieldValue (cursor, index));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetFieldValue (cursor, index));
 		}
 #pragma warning restore 0169
 
@@ -164,8 +161,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter
 		{
 			global::Com.Pelrilix.Xutils.DB.Converter.LongColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.LongColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string fieldStringValue = JNIEnv.GetString (native_fieldStringValue, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetFieldValue (fieldStringValue));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetFieldValue (fieldStringValue));
 		}
 #pragma warning restore 0169
 

@@ -31,7 +31,6 @@ namespace Com.Pelrilix.Xutils.DB.Converter
 			get { return _members.ManagedPeerType; }
 		}
 
-		// This corresponds to the JNI global ref and should not be set here.
 		protected ShortColumnConverter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
@@ -96,8 +95,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter
 		{
 			global::Com.Pelrilix.Xutils.DB.Converter.ShortColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.ShortColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Short fieldValue = global::Java.Lang.Object.GetObject<global::Java.Lang.Short> (native_fieldValue, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.FieldValue2ColumnValue (fieldValue));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.FieldValue2ColumnValue (fieldValue));
 		}
 #pragma warning restore 0169
 
@@ -129,8 +127,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter
 		{
 			global::Com.Pelrilix.Xutils.DB.Converter.ShortColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.ShortColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Database.ICursor cursor = global::Java.Lang.Object.GetObject<global::Android.Database.ICursor> (native_cursor, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetFieldValue (cursor, index));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetFieldValue (cursor, index));
 		}
 #pragma warning restore 0169
 
@@ -163,8 +160,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter
 		{
 			global::Com.Pelrilix.Xutils.DB.Converter.ShortColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.ShortColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string fieldStringValue = JNIEnv.GetString (native_fieldStringValue, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetFieldValue (fieldStringValue));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetFieldValue (fieldStringValue));
 		}
 #pragma warning restore 0169
 

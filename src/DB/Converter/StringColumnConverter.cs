@@ -85,8 +85,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 		{
 			global::Com.Pelrilix.Xutils.DB.Converter.StringColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.StringColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_fieldValue, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.FieldValue2ColumnValue (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.FieldValue2ColumnValue (p0));
 		}
 
 		[global::Android.Runtime.Register ("fieldValue2ColumnValue", "(Ljava/lang/String;)Ljava/lang/Object;", "GetFieldValue2ColumnValue_Ljava_lang_String_Handler")]
@@ -115,8 +114,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 		{
 			global::Com.Pelrilix.Xutils.DB.Converter.StringColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.StringColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Database.ICursor p0 = global::Java.Lang.Object.GetObject<global::Android.Database.ICursor> (native_cursor, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.NewString (__this.GetFieldValue (p0, index));
-			return __ret;
+			return JNIEnv.NewString (__this.GetFieldValue (p0, index));
 		}
 
 		[global::Android.Runtime.Register ("getFieldValue", "(Landroid/database/Cursor;I)Ljava/lang/String;", "GetGetFieldValue_Landroid_database_Cursor_IHandler")]
@@ -145,8 +143,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 		{
 			global::Com.Pelrilix.Xutils.DB.Converter.StringColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.StringColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_fieldStringValue, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.NewString (__this.GetFieldValue (p0));
-			return __ret;
+			return JNIEnv.NewString (__this.GetFieldValue (p0));
 		}
 
 		[global::Android.Runtime.Register ("getFieldValue", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetFieldValue_Ljava_lang_String_Handler")]

@@ -108,8 +108,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 				get {
 					const string __id = "getSeq.()J";
 					try {
-						long __rm = _members.StaticMethods.InvokeInt64Method (__id, null);
-						return __rm;
+						return _members.StaticMethods.InvokeInt64Method (__id, null);
 					} finally {
 					}
 				}

@@ -99,8 +99,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		{
 			DbModelSelector __this = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.DbModelSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder p0 = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder> (native__where, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.And (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.And (p0));
 		}
 #pragma warning restore 0169
 
@@ -133,8 +132,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_op, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object p2 = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.And (p0, p1, p2));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.And (p0, p1, p2));
 		}
 #pragma warning restore 0169
 
@@ -171,8 +169,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		{
 			DbModelSelector __this = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.DbModelSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_expr, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Expr (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.Expr (p0));
 		}
 #pragma warning restore 0169
 
@@ -206,8 +203,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_op, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object p2 = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Expr (p0, p1, p2));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.Expr (p0, p1, p2));
 		}
 #pragma warning restore 0169
 
@@ -258,8 +254,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		{
 			DbModelSelector __this = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.DbModelSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GroupBy (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GroupBy (p0));
 		}
 #pragma warning restore 0169
 
@@ -291,8 +286,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		{
 			DbModelSelector __this = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.DbModelSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder p0 = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder> (native_whereBuilder, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Having (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.Having (p0));
 		}
 #pragma warning restore 0169
 
@@ -381,8 +375,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		{
 			DbModelSelector __this = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.DbModelSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder p0 = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder> (native__where, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Or (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.Or (p0));
 		}
 #pragma warning restore 0169
 
@@ -415,8 +408,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_op, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object p2 = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Or (p0, p1, p2));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.Or (p0, p1, p2));
 		}
 #pragma warning restore 0169
 
@@ -453,8 +445,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		{
 			DbModelSelector __this = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.DbModelSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OrderBy (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.OrderBy (p0));
 		}
 #pragma warning restore 0169
 
@@ -486,8 +477,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		{
 			DbModelSelector __this = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.DbModelSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OrderBy (p0, desc));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.OrderBy (p0, desc));
 		}
 #pragma warning restore 0169
 
@@ -559,8 +549,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		{
 			DbModelSelector __this = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.DbModelSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder p0 = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder> (native_whereBuilder, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Where (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.Where (p0));
 		}
 #pragma warning restore 0169
 
@@ -593,8 +582,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_op, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object p2 = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Where (p0, p1, p2));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.Where (p0, p1, p2));
 		}
 #pragma warning restore 0169
 

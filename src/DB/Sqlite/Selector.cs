@@ -106,8 +106,8 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 			[Register ("getEntityType", "()Ljava/lang/Class;", "GetGetEntityTypeHandler")]
 			get {
 				try {
-					JniObjectReference o = _members.InstanceMethods.InvokeVirtualObjectMethod ("getEntityType.()Ljava/lang/Class;", this, null);
-					return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (o.Handle, JniHandleOwnership.TransferLocalRef);
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getEntityType.()Ljava/lang/Class;", this, null);
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -124,8 +124,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		{
 			Selector __this = global::Java.Lang.Object.GetObject<Selector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder p0 = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder> (native__where, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.And (p0));
-			return __ret;
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.And (p0));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='Selector']/method[@name='and' and count(parameter)=1 and parameter[1][@type='com.pelrilix.xutils.db.sqlite.WhereBuilder']]"
@@ -156,8 +155,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_op, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.And (p0, p1, p2));
-			return __ret;
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.And (p0, p1, p2));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='Selector']/method[@name='and' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.Object']]"
@@ -192,8 +190,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		{
 			Selector __this = global::Java.Lang.Object.GetObject<Selector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_expr, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Expr (p0));
-			return __ret;
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Expr (p0));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='Selector']/method[@name='expr' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -225,8 +222,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_op, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Expr (p0, p1, p2));
-			return __ret;
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Expr (p0, p1, p2));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='Selector']/method[@name='expr' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.Object']]"
@@ -276,8 +272,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		{
 			Selector __this = global::Java.Lang.Object.GetObject<Selector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.GroupBy (p0));
-			return __ret;
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.GroupBy (p0));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='Selector']/method[@name='groupBy' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -361,8 +356,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		{
 			Selector __this = global::Java.Lang.Object.GetObject<Selector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder p0 = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder> (native__where, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Or (p0));
-			return __ret;
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Or (p0));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='Selector']/method[@name='or' and count(parameter)=1 and parameter[1][@type='com.pelrilix.xutils.db.sqlite.WhereBuilder']]"
@@ -393,8 +387,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_op, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Or (p0, p1, p2));
-			return __ret;
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Or (p0, p1, p2));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='Selector']/method[@name='or' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.Object']]"
@@ -429,8 +422,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		{
 			Selector __this = global::Java.Lang.Object.GetObject<Selector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.InvokeOrderBy (p0));
-			return __ret;
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.InvokeOrderBy (p0));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='Selector']/method[@name='orderBy' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -460,8 +452,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		{
 			Selector __this = global::Java.Lang.Object.GetObject<Selector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.InvokeOrderBy (p0, desc));
-			return __ret;
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.InvokeOrderBy (p0, desc));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='Selector']/method[@name='orderBy' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='boolean']]"
@@ -529,8 +520,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		{
 			Selector __this = global::Java.Lang.Object.GetObject<Selector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder p0 = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder> (native_whereBuilder, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Where (p0));
-			return __ret;
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Where (p0));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='Selector']/method[@name='where' and count(parameter)=1 and parameter[1][@type='com.pelrilix.xutils.db.sqlite.WhereBuilder']]"
@@ -561,8 +551,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_op, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Where (p0, p1, p2));
-			return __ret;
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Where (p0, p1, p2));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='Selector']/method[@name='where' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.Object']]"

@@ -164,8 +164,7 @@ namespace Com.Pelrilix.Xutils.DB.Table {
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((fieldType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) fieldType).Handle);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				GC.KeepAlive (fieldType);
 			}
@@ -178,8 +177,7 @@ namespace Com.Pelrilix.Xutils.DB.Table {
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((@field == null) ? IntPtr.Zero : ((global::Java.Lang.Object) @field).Handle);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				GC.KeepAlive (@field);
 			}
@@ -192,8 +190,7 @@ namespace Com.Pelrilix.Xutils.DB.Table {
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((@field == null) ? IntPtr.Zero : ((global::Java.Lang.Object) @field).Handle);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				GC.KeepAlive (@field);
 			}
@@ -206,8 +203,7 @@ namespace Com.Pelrilix.Xutils.DB.Table {
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((field == null) ? IntPtr.Zero : ((global::Java.Lang.Object) field).Handle);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				GC.KeepAlive (field);
 			}
@@ -220,8 +216,7 @@ namespace Com.Pelrilix.Xutils.DB.Table {
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((@field == null) ? IntPtr.Zero : ((global::Java.Lang.Object) @field).Handle);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				GC.KeepAlive (@field);
 			}
@@ -234,8 +229,7 @@ namespace Com.Pelrilix.Xutils.DB.Table {
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((@field == null) ? IntPtr.Zero : ((global::Java.Lang.Object) @field).Handle);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				GC.KeepAlive (@field);
 			}

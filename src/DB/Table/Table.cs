@@ -151,8 +151,7 @@ namespace Com.Pelrilix.Xutils.DB.Table {
 			get {
 				const string __id = "isCheckedDatabase.()Z";
 				try {
-					bool __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}

@@ -39,8 +39,8 @@ namespace Com.Pelrilix.Xutils.Http.Callback {
 				return;
 
 			try {
-				JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
@@ -59,8 +59,7 @@ namespace Com.Pelrilix.Xutils.Http.Callback {
 			global::Org.Apache.Http.IHttpEntity? entity = global::Java.Lang.Object.GetObject<global::Org.Apache.Http.IHttpEntity> (native_entity, JniHandleOwnership.DoNotTransfer);
 			global::Com.Pelrilix.Xutils.Http.Callback.IRequestCallBackHandler? callBackHandler = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.Http.Callback.IRequestCallBackHandler> (native_callBackHandler, JniHandleOwnership.DoNotTransfer);
 			string? charset = global::Android.Runtime.JNIEnv.GetString (native_charset, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.NewString (__this.HandleEntity (entity!, callBackHandler!, charset!));
-			return __ret;
+			return JNIEnv.NewString (__this.HandleEntity (entity!, callBackHandler!, charset!));
 		}
 
 		[global::Android.Runtime.Register ("handleEntity", "(Lorg/apache/http/HttpEntity;Lcom/pelrilix/xutils/http/callback/RequestCallBackHandler;Ljava/lang/String;)Ljava/lang/String;", "GetHandleEntity_Lorg_apache_http_HttpEntity_Lcom_pelrilix_xutils_http_callback_RequestCallBackHandler_Ljava_lang_String_Handler")]
