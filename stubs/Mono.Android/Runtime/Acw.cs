@@ -18,7 +18,7 @@ namespace Android.Runtime
 		static readonly ConcurrentDictionary<string, IntPtr> classes = new ConcurrentDictionary<string, IntPtr> ();
 		static readonly JniType typeManager = new JniType ("mono/android/TypeManager");
 
-		const BindingFlags All = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+		const BindingFlags Declared = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
 
 		internal static string JniNameOf (Type t)
 		{
@@ -38,14 +38,14 @@ namespace Android.Runtime
 		{
 			lock (gate) {
 				var name = JniNameOf (t);
-				if (classes.TryGetValue (name, out var done))
-					return done;
+				if (classes.TryGetValue (name, out var existing))
+					return existing;
 				var peer = t.BaseType;
 				while (!Peers.IsPeerType (peer))
 					peer = peer.BaseType;
 				var members = new List<(string Name, string Sig, Delegate Handler)> ();
 				for (var u = t; u != peer; u = u.BaseType)
-					foreach (var m in u.GetMethods (All))
+					foreach (var m in u.GetMethods (Declared))
 						if (m.IsVirtual && (m.Attributes & MethodAttributes.NewSlot) == 0 && Overridden (m) is var (r, declaring) && r != null)
 							Add (members, r, declaring);
 				var interfaces = t.GetInterfaces ().Where (i => Peers.RegisterOf (i) != null && !i.IsAssignableFrom (peer)).ToArray ();
@@ -64,7 +64,7 @@ namespace Android.Runtime
 		{
 			var types = m.GetParameters ().Select (p => p.ParameterType).ToArray ();
 			for (var b = m.DeclaringType.BaseType; b != null; b = b.BaseType) {
-				var bm = b.GetMethod (m.Name, All, null, types, null);
+				var bm = b.GetMethod (m.Name, Declared, null, types, null);
 				if (bm != null && Attribute.GetCustomAttribute (bm, typeof (RegisterAttribute), false) is RegisterAttribute r && !string.IsNullOrEmpty (r.Connector))
 					return (r, b);
 			}

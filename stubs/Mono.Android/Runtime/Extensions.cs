@@ -15,8 +15,7 @@ namespace Java.Interop
 			var type = typeof (TResult);
 			if (Peers.RegisterOf (type) != null && !Jni.IsInstanceOf (h, Peers.ClassRef (type)))
 				throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (h)}' to type '{Peers.JniName (type).Replace ('/', '.')}'.");
-			var peer = Peers.Peek (h);
-			if (peer is TResult p)
+			if (Peers.Peek (h) is TResult p)
 				return p;
 			return (TResult) Peers.Create (Peers.Resolve (h, type), h, JniHandleOwnership.DoNotTransfer);
 		}

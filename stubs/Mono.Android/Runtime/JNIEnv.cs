@@ -183,7 +183,7 @@ namespace Android.Runtime
 			(typeof (char), new JniType ("java/lang/Character"), "C"),
 		};
 		static readonly JniType stringClass = new JniType ("java/lang/String");
-		static readonly JniType number = new JniType ("java/lang/Number");
+		static readonly JniType numberClass = new JniType ("java/lang/Number");
 
 		internal static int PrimitiveKind (Type t)
 		{
@@ -297,7 +297,7 @@ namespace Android.Runtime
 				return Java.Lang.Object.GetObject (handle, transfer, target);
 			try {
 				string sig = boxes.First (x => x.Type == (target == typeof (byte) ? typeof (sbyte) : target)).Sig;
-				var cls = kind == Jni.Boolean ? boxes [2].Class : kind == Jni.Char ? boxes [7].Class : number;
+				var cls = kind == Jni.Boolean ? boxes [2].Class : kind == Jni.Char ? boxes [7].Class : numberClass;
 				var name = kind switch {
 					Jni.Boolean => "booleanValue", Jni.Char => "charValue", Jni.Byte => "byteValue", Jni.Short => "shortValue",
 					Jni.Int => "intValue", Jni.Long => "longValue", Jni.Float => "floatValue", _ => "doubleValue",

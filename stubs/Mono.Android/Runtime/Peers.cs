@@ -123,8 +123,8 @@ namespace Android.Runtime
 		internal static Type Resolve (IntPtr handle, Type target)
 		{
 			var cls = Jni.GetObjectClass (handle);
-			var first = ClassName (cls);
-			if (resolved.TryGetValue ((first, target), out var found)) {
+			var className = ClassName (cls);
+			if (resolved.TryGetValue ((className, target), out var found)) {
 				Jni.DeleteLocalRef (cls);
 				return found;
 			}
@@ -141,8 +141,8 @@ namespace Android.Runtime
 			}
 			found ??= InvokerOf (target) ?? (CanWrap (target) ? target : null);
 			if (found == null)
-				throw new InvalidCastException ($"No C# peer type for Java class '{first}' is assignable to '{target.FullName}'.");
-			return resolved.GetOrAdd ((first, target), found);
+				throw new InvalidCastException ($"No C# peer type for Java class '{className}' is assignable to '{target.FullName}'.");
+			return resolved.GetOrAdd ((className, target), found);
 		}
 
 		// An interface's invoker, named by the third argument of its Register ("Outer/Inner" = nested type);
