@@ -4,6 +4,7 @@ import com.pelrilix.xutils.HttpUtils;
 
 import org.apache.http.HttpEntity;
 import org.apache.http.HttpResponse;
+import org.apache.http.HttpStatus;
 import org.apache.http.util.EntityUtils;
 
 import java.io.ByteArrayInputStream;
@@ -41,7 +42,7 @@ public final class ResponseStream extends InputStream {
     }
 
     public int getStatusCode() {
-        return baseResponse == null ? 200 : baseResponse.getStatusLine().getStatusCode();
+        return baseResponse == null ? HttpStatus.SC_OK : baseResponse.getStatusLine().getStatusCode();
     }
 
     /** The body as text, in the charset the response names, else the configured one. */
