@@ -90,8 +90,8 @@ namespace Com.Pelrilix.Xutils.DB.Converter
 		static IntPtr n_FieldValue2ColumnValue_Ljava_lang_Double_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fieldValue)
 		{
 			global::Com.Pelrilix.Xutils.DB.Converter.DoubleColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.DoubleColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.Double p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_fieldValue, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.FieldValue2ColumnValue (p0));
+			global::Java.Lang.Double fieldValue = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_fieldValue, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.FieldValue2ColumnValue (fieldValue));
 		}
 #pragma warning restore 0169
 
@@ -122,8 +122,8 @@ namespace Com.Pelrilix.Xutils.DB.Converter
 		static IntPtr n_GetFieldValue_Landroid_database_Cursor_I (IntPtr jnienv, IntPtr native__this, IntPtr native_cursor, int index)
 		{
 			global::Com.Pelrilix.Xutils.DB.Converter.DoubleColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.DoubleColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Database.ICursor p0 = global::Java.Lang.Object.GetObject<global::Android.Database.ICursor> (native_cursor, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.GetFieldValue (p0, index));
+			global::Android.Database.ICursor cursor = global::Java.Lang.Object.GetObject<global::Android.Database.ICursor> (native_cursor, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.GetFieldValue (cursor, index));
 		}
 #pragma warning restore 0169
 
@@ -155,8 +155,8 @@ namespace Com.Pelrilix.Xutils.DB.Converter
 		static IntPtr n_GetFieldValue_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fieldStringValue)
 		{
 			global::Com.Pelrilix.Xutils.DB.Converter.DoubleColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.DoubleColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_fieldStringValue, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.GetFieldValue (p0));
+			string fieldStringValue = JNIEnv.GetString (native_fieldStringValue, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.GetFieldValue (fieldStringValue));
 		}
 #pragma warning restore 0169
 

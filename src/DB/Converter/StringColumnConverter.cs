@@ -84,8 +84,8 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 		static IntPtr n_FieldValue2ColumnValue_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fieldValue)
 		{
 			global::Com.Pelrilix.Xutils.DB.Converter.StringColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.StringColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_fieldValue, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.FieldValue2ColumnValue (p0));
+			string fieldValue = JNIEnv.GetString (native_fieldValue, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.FieldValue2ColumnValue (fieldValue));
 		}
 
 		[global::Android.Runtime.Register ("fieldValue2ColumnValue", "(Ljava/lang/String;)Ljava/lang/Object;", "GetFieldValue2ColumnValue_Ljava_lang_String_Handler")]
@@ -113,8 +113,8 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 		static IntPtr n_GetFieldValue_Landroid_database_Cursor_I (IntPtr jnienv, IntPtr native__this, IntPtr native_cursor, int index)
 		{
 			global::Com.Pelrilix.Xutils.DB.Converter.StringColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.StringColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Database.ICursor p0 = global::Java.Lang.Object.GetObject<global::Android.Database.ICursor> (native_cursor, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.NewString (__this.GetFieldValue (p0, index));
+			global::Android.Database.ICursor cursor = global::Java.Lang.Object.GetObject<global::Android.Database.ICursor> (native_cursor, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.GetFieldValue (cursor, index));
 		}
 
 		[global::Android.Runtime.Register ("getFieldValue", "(Landroid/database/Cursor;I)Ljava/lang/String;", "GetGetFieldValue_Landroid_database_Cursor_IHandler")]
@@ -142,8 +142,8 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 		static IntPtr n_GetFieldValue_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fieldStringValue)
 		{
 			global::Com.Pelrilix.Xutils.DB.Converter.StringColumnConverter __this = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Converter.StringColumnConverter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_fieldStringValue, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.NewString (__this.GetFieldValue (p0));
+			string fieldStringValue = JNIEnv.GetString (native_fieldStringValue, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.GetFieldValue (fieldStringValue));
 		}
 
 		[global::Android.Runtime.Register ("getFieldValue", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetFieldValue_Ljava_lang_String_Handler")]

@@ -98,8 +98,8 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_And_Lcom_pelrilix_xutils_db_sqlite_WhereBuilder_ (IntPtr jnienv, IntPtr native__this, IntPtr native__where)
 		{
 			DbModelSelector __this = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.DbModelSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder p0 = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder> (native__where, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.And (p0));
+			global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder @where = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder> (native__where, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.And (@where));
 		}
 #pragma warning restore 0169
 
@@ -129,10 +129,10 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_And_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_columnName, IntPtr native_op, IntPtr native_value)
 		{
 			DbModelSelector __this = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.DbModelSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
-			string p1 = JNIEnv.GetString (native_op, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.Object p2 = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.And (p0, p1, p2));
+			string columnName = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
+			string op = JNIEnv.GetString (native_op, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Object value = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.And (columnName, op, value));
 		}
 #pragma warning restore 0169
 
@@ -168,8 +168,8 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_Expr_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_expr)
 		{
 			DbModelSelector __this = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.DbModelSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_expr, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.Expr (p0));
+			string expr = JNIEnv.GetString (native_expr, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Expr (expr));
 		}
 #pragma warning restore 0169
 
@@ -200,10 +200,10 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_Expr_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_columnName, IntPtr native_op, IntPtr native_value)
 		{
 			DbModelSelector __this = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.DbModelSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
-			string p1 = JNIEnv.GetString (native_op, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.Object p2 = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.Expr (p0, p1, p2));
+			string columnName = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
+			string op = JNIEnv.GetString (native_op, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Object value = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Expr (columnName, op, value));
 		}
 #pragma warning restore 0169
 
@@ -253,8 +253,8 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_GroupBy_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_columnName)
 		{
 			DbModelSelector __this = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.DbModelSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.GroupBy (p0));
+			string columnName = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.GroupBy (columnName));
 		}
 #pragma warning restore 0169
 
@@ -285,8 +285,8 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_Having_Lcom_pelrilix_xutils_db_sqlite_WhereBuilder_ (IntPtr jnienv, IntPtr native__this, IntPtr native_whereBuilder)
 		{
 			DbModelSelector __this = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.DbModelSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder p0 = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder> (native_whereBuilder, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.Having (p0));
+			global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder whereBuilder = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder> (native_whereBuilder, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Having (whereBuilder));
 		}
 #pragma warning restore 0169
 
@@ -374,8 +374,8 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_Or_Lcom_pelrilix_xutils_db_sqlite_WhereBuilder_ (IntPtr jnienv, IntPtr native__this, IntPtr native__where)
 		{
 			DbModelSelector __this = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.DbModelSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder p0 = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder> (native__where, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.Or (p0));
+			global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder @where = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder> (native__where, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Or (@where));
 		}
 #pragma warning restore 0169
 
@@ -405,10 +405,10 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_Or_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_columnName, IntPtr native_op, IntPtr native_value)
 		{
 			DbModelSelector __this = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.DbModelSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
-			string p1 = JNIEnv.GetString (native_op, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.Object p2 = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.Or (p0, p1, p2));
+			string columnName = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
+			string op = JNIEnv.GetString (native_op, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Object value = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Or (columnName, op, value));
 		}
 #pragma warning restore 0169
 
@@ -444,8 +444,8 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_OrderBy_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_columnName)
 		{
 			DbModelSelector __this = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.DbModelSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.OrderBy (p0));
+			string columnName = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.OrderBy (columnName));
 		}
 #pragma warning restore 0169
 
@@ -476,8 +476,8 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_OrderBy_Ljava_lang_String_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_columnName, bool desc)
 		{
 			DbModelSelector __this = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.DbModelSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.OrderBy (p0, desc));
+			string columnName = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.OrderBy (columnName, desc));
 		}
 #pragma warning restore 0169
 
@@ -509,10 +509,10 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_Select_arrayLjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_columnExpressions)
 		{
 			DbModelSelector __this = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.DbModelSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string[] p0 = (string[]) JNIEnv.GetArray (native_columnExpressions, JniHandleOwnership.DoNotTransfer, typeof (string));
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Select (p0));
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_columnExpressions);
+			string[] columnExpressions = (string[]) JNIEnv.GetArray (native_columnExpressions, JniHandleOwnership.DoNotTransfer, typeof (string));
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Select (columnExpressions));
+			if (columnExpressions != null)
+				JNIEnv.CopyArray (columnExpressions, native_columnExpressions);
 			return __ret;
 		}
 #pragma warning restore 0169
@@ -548,8 +548,8 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_Where_Lcom_pelrilix_xutils_db_sqlite_WhereBuilder_ (IntPtr jnienv, IntPtr native__this, IntPtr native_whereBuilder)
 		{
 			DbModelSelector __this = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.DbModelSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder p0 = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder> (native_whereBuilder, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.Where (p0));
+			global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder whereBuilder = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder> (native_whereBuilder, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Where (whereBuilder));
 		}
 #pragma warning restore 0169
 
@@ -579,10 +579,10 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_Where_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_columnName, IntPtr native_op, IntPtr native_value)
 		{
 			DbModelSelector __this = global::Java.Lang.Object.GetObject<Com.Pelrilix.Xutils.DB.Sqlite.DbModelSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
-			string p1 = JNIEnv.GetString (native_op, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.Object p2 = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.Where (p0, p1, p2));
+			string columnName = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
+			string op = JNIEnv.GetString (native_op, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Object value = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Where (columnName, op, value));
 		}
 #pragma warning restore 0169
 

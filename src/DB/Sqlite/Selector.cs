@@ -123,8 +123,8 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_And_Lcom_pelrilix_xutils_db_sqlite_WhereBuilder_ (IntPtr jnienv, IntPtr native__this, IntPtr native__where)
 		{
 			Selector __this = global::Java.Lang.Object.GetObject<Selector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder p0 = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder> (native__where, JniHandleOwnership.DoNotTransfer);
-			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.And (p0));
+			global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder @where = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder> (native__where, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.And (@where));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='Selector']/method[@name='and' and count(parameter)=1 and parameter[1][@type='com.pelrilix.xutils.db.sqlite.WhereBuilder']]"
@@ -152,10 +152,10 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_And_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_columnName, IntPtr native_op, IntPtr native_value)
 		{
 			Selector __this = global::Java.Lang.Object.GetObject<Selector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
-			string p1 = JNIEnv.GetString (native_op, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.Object p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
-			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.And (p0, p1, p2));
+			string columnName = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
+			string op = JNIEnv.GetString (native_op, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Object value = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.And (columnName, op, value));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='Selector']/method[@name='and' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.Object']]"
@@ -189,8 +189,8 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_Expr_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_expr)
 		{
 			Selector __this = global::Java.Lang.Object.GetObject<Selector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_expr, JniHandleOwnership.DoNotTransfer);
-			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Expr (p0));
+			string expr = JNIEnv.GetString (native_expr, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Expr (expr));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='Selector']/method[@name='expr' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -219,10 +219,10 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_Expr_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_columnName, IntPtr native_op, IntPtr native_value)
 		{
 			Selector __this = global::Java.Lang.Object.GetObject<Selector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
-			string p1 = JNIEnv.GetString (native_op, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.Object p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
-			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Expr (p0, p1, p2));
+			string columnName = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
+			string op = JNIEnv.GetString (native_op, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Object value = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Expr (columnName, op, value));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='Selector']/method[@name='expr' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.Object']]"
@@ -271,8 +271,8 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_GroupBy_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_columnName)
 		{
 			Selector __this = global::Java.Lang.Object.GetObject<Selector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
-			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.GroupBy (p0));
+			string columnName = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.GroupBy (columnName));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='Selector']/method[@name='groupBy' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -355,8 +355,8 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_Or_Lcom_pelrilix_xutils_db_sqlite_WhereBuilder_ (IntPtr jnienv, IntPtr native__this, IntPtr native__where)
 		{
 			Selector __this = global::Java.Lang.Object.GetObject<Selector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder p0 = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder> (native__where, JniHandleOwnership.DoNotTransfer);
-			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Or (p0));
+			global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder @where = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder> (native__where, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Or (@where));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='Selector']/method[@name='or' and count(parameter)=1 and parameter[1][@type='com.pelrilix.xutils.db.sqlite.WhereBuilder']]"
@@ -384,10 +384,10 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_Or_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_columnName, IntPtr native_op, IntPtr native_value)
 		{
 			Selector __this = global::Java.Lang.Object.GetObject<Selector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
-			string p1 = JNIEnv.GetString (native_op, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.Object p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
-			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Or (p0, p1, p2));
+			string columnName = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
+			string op = JNIEnv.GetString (native_op, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Object value = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Or (columnName, op, value));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='Selector']/method[@name='or' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.Object']]"
@@ -421,8 +421,8 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_InvokeOrderBy_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_columnName)
 		{
 			Selector __this = global::Java.Lang.Object.GetObject<Selector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
-			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.InvokeOrderBy (p0));
+			string columnName = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.InvokeOrderBy (columnName));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='Selector']/method[@name='orderBy' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -451,8 +451,8 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_InvokeOrderBy_Ljava_lang_String_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_columnName, bool desc)
 		{
 			Selector __this = global::Java.Lang.Object.GetObject<Selector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
-			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.InvokeOrderBy (p0, desc));
+			string columnName = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.InvokeOrderBy (columnName, desc));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='Selector']/method[@name='orderBy' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='boolean']]"
@@ -482,10 +482,10 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_Select_arrayLjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_columnExpressions)
 		{
 			Selector __this = global::Java.Lang.Object.GetObject<Selector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string[] p0 = (string[]) JNIEnv.GetArray (native_columnExpressions, JniHandleOwnership.DoNotTransfer, typeof (string));
-			IntPtr __ret = global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Select (p0));
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_columnExpressions);
+			string[] columnExpressions = (string[]) JNIEnv.GetArray (native_columnExpressions, JniHandleOwnership.DoNotTransfer, typeof (string));
+			IntPtr __ret = global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Select (columnExpressions));
+			if (columnExpressions != null)
+				JNIEnv.CopyArray (columnExpressions, native_columnExpressions);
 			return __ret;
 		}
 
@@ -519,8 +519,8 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_Where_Lcom_pelrilix_xutils_db_sqlite_WhereBuilder_ (IntPtr jnienv, IntPtr native__this, IntPtr native_whereBuilder)
 		{
 			Selector __this = global::Java.Lang.Object.GetObject<Selector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder p0 = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder> (native_whereBuilder, JniHandleOwnership.DoNotTransfer);
-			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Where (p0));
+			global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder whereBuilder = global::Java.Lang.Object.GetObject<global::Com.Pelrilix.Xutils.DB.Sqlite.WhereBuilder> (native_whereBuilder, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Where (whereBuilder));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='Selector']/method[@name='where' and count(parameter)=1 and parameter[1][@type='com.pelrilix.xutils.db.sqlite.WhereBuilder']]"
@@ -548,10 +548,10 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 		static IntPtr n_Where_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_columnName, IntPtr native_op, IntPtr native_value)
 		{
 			Selector __this = global::Java.Lang.Object.GetObject<Selector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
-			string p1 = JNIEnv.GetString (native_op, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.Object p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
-			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Where (p0, p1, p2));
+			string columnName = JNIEnv.GetString (native_columnName, JniHandleOwnership.DoNotTransfer);
+			string op = JNIEnv.GetString (native_op, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Object value = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Where (columnName, op, value));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='Selector']/method[@name='where' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.Object']]"
